@@ -1,0 +1,7 @@
+namespace Express.PR.Web
+{
+    public partial class Help
+    {
+        protected global::System.Web.UI.HtmlControls.HtmlForm form1;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Express.PR.Web.Mobile
+{
+    public partial class LineItem
+    {
+        protected global::System.Web.UI.WebControls.Repeater rptLineItems;
+    }
+}
