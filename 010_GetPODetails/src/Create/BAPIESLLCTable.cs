@@ -11,7 +11,7 @@ namespace Create
 		/// </summary>
 		public override System.Type GetElementType()
 		{
-			return typeof (Create.BAPIESLLC);
+			return typeof (BAPIESLLC);
 		}
 
 		public override object CreateNewRow()

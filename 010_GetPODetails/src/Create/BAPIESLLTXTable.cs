@@ -11,7 +11,7 @@ namespace Create
 		/// </summary>
 		public override System.Type GetElementType()
 		{
-			return typeof (Create.BAPIESLLTX);
+			return typeof (BAPIESLLTX);
 		}
 
 		public override object CreateNewRow()

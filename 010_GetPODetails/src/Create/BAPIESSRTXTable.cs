@@ -12,7 +12,7 @@ namespace Create
 		/// </summary>
 		public override System.Type GetElementType()
 		{
-			return typeof (Create.BAPIESSRTX);
+			return typeof (BAPIESSRTX);
 		}
 
 		public override object CreateNewRow()

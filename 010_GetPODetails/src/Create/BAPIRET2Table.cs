@@ -11,7 +11,7 @@ namespace Create
 		/// </summary>
 		public override System.Type GetElementType()
 		{
-			return typeof (Create.BAPIRET2);
+			return typeof (BAPIRET2);
 		}
 
 		public override object CreateNewRow()

@@ -2,6 +2,7 @@ namespace SAPConnectorCommon
 {
     using System;
     using SAP.Connector;
+#if false // DDSHIFACE is built from References.cs (this copy is for another connector API)
     /// <summary> 
     /// Custom structure type <c>DDSHIFACE</c>.
     /// </summary>
@@ -39,6 +40,7 @@ namespace SAPConnectorCommon
             return (DDSHIFACE)Clone(value, new DDSHIFACE());
         }
     }
+#endif
     /// <summary>
     /// Casted typed implementation for <c>DDSHIFACE</c> structures.
     /// </summary>    

@@ -2,6 +2,7 @@ namespace SAPConnectorCommon
 {
     using System;
     using SAP.Connector;
+#if false // DDSHRETVAL is built from References.cs (this copy is for another connector API)
     /// <summary> 
     /// Custom structure type <c>DDSHRETVAL</c>.
     /// </summary>
@@ -71,6 +72,7 @@ namespace SAPConnectorCommon
             return (DDSHRETVAL)Clone(value, new DDSHRETVAL());
         }
     }
+#endif
     /// <summary>
     /// Casted typed implementation for <c>DDSHRETVAL</c> structures.
     /// </summary>    

@@ -11,50 +11,50 @@ public class BAPIADRMLTable : SAPTable {
 /// BAPIADRML; a mismatch only shows when a row is read back.
 /// </summary>
 public override Type GetElementType() {
-   return typeof(UserGetDetails.BAPIADRML);
+   return typeof(BAPIADRML);
 }
 
 public override object CreateNewRow() {
-   return new UserGetDetails.BAPIADRML();
+   return new BAPIADRML();
 }
                                                           
 // Typed indexer
-public UserGetDetails.BAPIADRML this[int index] {
+public BAPIADRML this[int index] {
    // A row of any other type held in List fails this cast with InvalidCastException.
-   get { return (UserGetDetails.BAPIADRML)List[index]; }
+   get { return (BAPIADRML)List[index]; }
    set { List[index] = value; }
 }
 
 /// <summary>
 /// Returns the position the new row was stored at.
 /// </summary>
-public int Add(UserGetDetails.BAPIADRML value) {
+public int Add(BAPIADRML value) {
    return List.Add(value);
 }
 
-public void Insert(int index, UserGetDetails.BAPIADRML value) {
+public void Insert(int index, BAPIADRML value) {
    List.Insert(index, value);
 }
 
 /// <summary>
 /// Returns -1 when the row is not in the table, as IList does.
 /// </summary>
-public int IndexOf(UserGetDetails.BAPIADRML value) {
+public int IndexOf(BAPIADRML value) {
    return List.IndexOf(value);
 }
 
-public bool Contains(UserGetDetails.BAPIADRML value) {
+public bool Contains(BAPIADRML value) {
    return List.Contains(value);
 }
 
-public void Remove(UserGetDetails.BAPIADRML value) {
+public void Remove(BAPIADRML value) {
    List.Remove(value);
 }
 
 /// <summary>
 /// The array needs room from index onward for every row in the table.
 /// </summary>
-public void CopyTo(UserGetDetails.BAPIADRML[] array, int index) {
+public void CopyTo(BAPIADRML[] array, int index) {
    List.CopyTo(array, index);
 }
 
@@ -69,40 +69,40 @@ public class BAPIADSMTPTable : SAPTable {
 /// The same type pairing as BAPIADRMLTable applies, here with BAPIADSMTP.
 /// </summary>
 public override Type GetElementType() {
-   return typeof(UserGetDetails.BAPIADSMTP);
+   return typeof(BAPIADSMTP);
 }
 
 public override object CreateNewRow() {
-   return new UserGetDetails.BAPIADSMTP();
+   return new BAPIADSMTP();
 }
                                                           
 // Typed indexer
-public UserGetDetails.BAPIADSMTP this[int index] {
-   get { return (UserGetDetails.BAPIADSMTP)List[index]; }
+public BAPIADSMTP this[int index] {
+   get { return (BAPIADSMTP)List[index]; }
    set { List[index] = value; }
 }
 
-public int Add(UserGetDetails.BAPIADSMTP value) {
+public int Add(BAPIADSMTP value) {
    return List.Add(value);
 }
 
-public void Insert(int index, UserGetDetails.BAPIADSMTP value) {
+public void Insert(int index, BAPIADSMTP value) {
    List.Insert(index, value);
 }
 
-public int IndexOf(UserGetDetails.BAPIADSMTP value) {
+public int IndexOf(BAPIADSMTP value) {
    return List.IndexOf(value);
 }
 
-public bool Contains(UserGetDetails.BAPIADSMTP value) {
+public bool Contains(BAPIADSMTP value) {
    return List.Contains(value);
 }
 
-public void Remove(UserGetDetails.BAPIADSMTP value) {
+public void Remove(BAPIADSMTP value) {
    List.Remove(value);
 }
 
-public void CopyTo(UserGetDetails.BAPIADSMTP[] array, int index) {
+public void CopyTo(BAPIADSMTP[] array, int index) {
    List.CopyTo(array, index);
 }
 
@@ -117,40 +117,40 @@ public class BAPIADSSFTable : SAPTable {
 /// The same type pairing applies, here with BAPIADSSF.
 /// </summary>
 public override Type GetElementType() {
-   return typeof(UserGetDetails.BAPIADSSF);
+   return typeof(BAPIADSSF);
 }
 
 public override object CreateNewRow() {
-   return new UserGetDetails.BAPIADSSF();
+   return new BAPIADSSF();
 }
                                                           
 // Typed indexer
-public UserGetDetails.BAPIADSSF this[int index] {
-   get { return (UserGetDetails.BAPIADSSF)List[index]; }
+public BAPIADSSF this[int index] {
+   get { return (BAPIADSSF)List[index]; }
    set { List[index] = value; }
 }
 
-public int Add(UserGetDetails.BAPIADSSF value) {
+public int Add(BAPIADSSF value) {
    return List.Add(value);
 }
 
-public void Insert(int index, UserGetDetails.BAPIADSSF value) {
+public void Insert(int index, BAPIADSSF value) {
    List.Insert(index, value);
 }
 
-public int IndexOf(UserGetDetails.BAPIADSSF value) {
+public int IndexOf(BAPIADSSF value) {
    return List.IndexOf(value);
 }
 
-public bool Contains(UserGetDetails.BAPIADSSF value) {
+public bool Contains(BAPIADSSF value) {
    return List.Contains(value);
 }
 
-public void Remove(UserGetDetails.BAPIADSSF value) {
+public void Remove(BAPIADSSF value) {
    List.Remove(value);
 }
 
-public void CopyTo(UserGetDetails.BAPIADSSF[] array, int index) {
+public void CopyTo(BAPIADSSF[] array, int index) {
    List.CopyTo(array, index);
 }
 
