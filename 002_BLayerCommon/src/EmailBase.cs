@@ -342,7 +342,8 @@ namespace BLayerCommon
         public enum AdditionalEmailActionType
         {            
             ApprovalEmail,
-            SummaryEmail
+            SummaryEmail,
+            PeriodSummaryEmail = SummaryEmail
         }
 
         /// <summary>

@@ -18,7 +18,7 @@ namespace BLayerCommon
         /// <summary>
         /// Authentication method. 
         /// </summary>
-        public enum AuthMethod { EmailPwd = 0, SAPUserPwd = 1, WindowsUser = 2, PortalUser = 3, SiteMinder = 4 };
+        public enum AuthMethod { EmailPwd = 0, SAPUserPwd = 1, WindowsUser = 2, PortalUser = 3, SiteMinder = 4, Certificate = 5 };
         public static AuthMethod AuthMethodSet
         {
             get {

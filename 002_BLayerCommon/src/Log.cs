@@ -1,4 +1,4 @@
-using SAPSettings;
+using static BLayerCommon.SAPSettings;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -29,7 +29,8 @@ namespace BLayerCommon
 
         #region SAP Connection
 
-        public enum AuthMethod { UserNamePwd, SAPLogonTicket, X509Cert, SystemAccount, SAPLogonTicketWindowsAuth };
+        public enum AuthMethod { UserNamePwd, SAPLogonTicket, X509Cert, SystemAccount, SAPLogonTicketWindowsAuth, None = UserNamePwd, NetworkCredentials = SAPLogonTicket, NetworkCredentialsWithWebLoginTicketPwdFailback = SAPLogonTicketWindowsAuth };
+        public static class _WebAuthenticationMethod { public const AuthMethod UserPassword = AuthMethod.UserNamePwd; }
         private static string MasterConnString = string.Empty;
         private static string Language = string.Empty;
 

@@ -7,7 +7,7 @@ using System.Collections.Generic;
 using SAP.Middleware.Connector;
 using Common.Utility;
 using Common.Security;
-using dsUserGetDetails = BLayerCommon.UserGetDetails;
+using dsUserGetDetails = global::UserGetDetails;
 
 namespace BLayerCommon
 {
@@ -114,7 +114,7 @@ namespace BLayerCommon
                         dsUserGetDetails.BAPIMODDAT MODDATE = new dsUserGetDetails.BAPIMODDAT();
                         dsUserGetDetails.BAPISLOCKD SECURITYPOLICY = new dsUserGetDetails.BAPISLOCKD();
 
-                        bdgu.Bapi_User_Get_Detail("X", sapUserName, ref ADDRESS, ref USERALIAS, ref COMPANY, ref DEFAULTS, ref SECURITYPOLICY, ref MODDATE, ref LOGONDATA, ref REFUSER, ref SNC, ref UCLASS, ref deails, ref CommunicationData, ref Faxnumber, ref Paging, ref PrtterAssignment, ref RFC, ref RML, ref SMTP, ref SSF, ref TelephonenumberCommunication, ref TLX, ref TLXTelebox, ref URL, ref x400, ref USEREXTIDHEADTABLE, ref USEREXTIDPARTTABLE, ref GROUP, ref PARAMETER1, ref PARAMETER, ref PROFILES, ref RETURN_TABLE, ref RETURN_SYSTEM, ref SYSTEM);
+                        bdgu.Bapi_User_Get_Detail("X", sapUserName, out ADDRESS, out USERALIAS, out COMPANY, out DEFAULTS, out SECURITYPOLICY, out MODDATE, out LOGONDATA, out REFUSER, out SNC, out UCLASS, ref deails, ref CommunicationData, ref Faxnumber, ref Paging, ref PrtterAssignment, ref RFC, ref RML, ref SMTP, ref SSF, ref TelephonenumberCommunication, ref TLX, ref TLXTelebox, ref URL, ref x400, ref USEREXTIDHEADTABLE, ref USEREXTIDPARTTABLE, ref GROUP, ref PARAMETER, ref PARAMETER1, ref PROFILES, ref RETURN_TABLE, ref RETURN_SYSTEM, ref SYSTEM);
                         SAP.Connector.Connection.ReturnConnection(bdgu.Connection);
 
                         bool err = false;

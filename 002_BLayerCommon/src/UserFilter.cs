@@ -1,7 +1,7 @@
 using Common.Utility;
 using System;
 using System.Collections.Generic;
-using UserProfile;
+using static BLayerCommon.UserProfile;
 using BLayerCommon.UserProfileTableAdapters;
 using Resource = BLayerCommon.Resources.BLayerCommon;
 /// <summary>

@@ -20,6 +20,7 @@ namespace SapSystem
         {
             // One line per file of function modules.
             RegisterBasis();
+            RegisterLookups();
         }
 
         /// <summary>The folder the data files are read from.</summary>

@@ -16,8 +16,7 @@ namespace BLayerCommon.Properties {
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.ConnectionString)]
-        [global::System.Configuration.DefaultSettingValueAttribute("Data Source=Localhost\\SQLExpress;Initial Catalog=ExpressPO;Persist Security Info=True" +
-            ";Trusted_Connection=True;")]
+        [global::System.Configuration.DefaultSettingValueAttribute("Data Source=127.0.0.1,14330;Initial Catalog=ExpressSuite;User ID=express;Password=express")]
         public string ExpressConnectionString {
             get {
                 return ((string)(this["ExpressConnectionString"]));
