@@ -480,11 +480,11 @@ SAPConnectorCommon.DDSHRETVALTable retValTable = new SAPConnectorCommon.DDSHRETV
                 
 
 
-                foreach (IRfcStructure s in tbl)
+                foreach (IRfcStructure s in tbl.Concat(new IRfcStructure[] { null })) // null: the end, which closes the last record
                 {
                     // Checked before reading this row's fields, so the held values still belong to
                     // the previous record.
-                    if (s.GetInt("RECORDPOS") != position)
+                    if (s == null || s.GetInt("RECORDPOS") != position)
                     {
                         //Check for filter and add to table
                         if (filter && !lkup.ContainsKey(prefix + label) && !String.IsNullOrEmpty(label) && !string.IsNullOrEmpty(first))
@@ -500,8 +500,9 @@ SAPConnectorCommon.DDSHRETVALTable retValTable = new SAPConnectorCommon.DDSHRETV
                             label = string.Empty;
                             prefix = string.Empty;
                         }
-                               
+                        filter = string.IsNullOrEmpty(lookup.FilterField); // the filter holds per record
                     }
+                    if (s == null) break;
                     if (s.GetString("FIELDNAME") == lookup.DescriptionField)
                     {
                         first = s.GetString("FIELDVAL");
@@ -665,10 +666,10 @@ SAPConnectorCommon.DDSHRETVALTable retValTable = new SAPConnectorCommon.DDSHRETV
                 int position = 1;
                 List<IRfcStructure> list = new List<IRfcStructure>();
                 IRfcTable tbl = function.GetTable("RETURN_TAB");
-                foreach (IRfcStructure s in tbl)
+                foreach (IRfcStructure s in tbl.Concat(new IRfcStructure[] { null })) // null: the end, which closes the last record
                 {
                     
-                    if (s.GetInt("RECORDPOS") != position)
+                    if (s == null ? list.Count > 0 : s.GetInt("RECORDPOS") != position)
                     {
                         DataRow dr = null;
                                           
@@ -697,6 +698,7 @@ SAPConnectorCommon.DDSHRETVALTable retValTable = new SAPConnectorCommon.DDSHRETV
                         dt.Rows.Add(dr);
                         list = new List<IRfcStructure>();
                     }
+                    if (s == null) break;
                     list.Add(s);
                     position = s.GetInt("RECORDPOS");
                 }

@@ -21,6 +21,7 @@ namespace SapSystem
             // One line per file of function modules.
             RegisterBasis();
             RegisterLookups();
+            RegisterPurchaseOrders();
         }
 
         /// <summary>The folder the data files are read from.</summary>
