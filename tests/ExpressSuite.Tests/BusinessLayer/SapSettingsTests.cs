@@ -3,6 +3,9 @@ using Xunit;
 
 namespace ExpressSuite.Tests.BusinessLayer
 {
+    // The SAP connection row and pool are shared by every SAP test: saving them runs alone.
+    [CollectionDefinition(nameof(SapSettingsTests), DisableParallelization = true)]
+    [Collection(nameof(SapSettingsTests))]
     public class SapSettingsTests
     {
         [Fact]
