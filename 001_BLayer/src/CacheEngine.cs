@@ -373,7 +373,7 @@ namespace BLayer
 							lineItemRow.NetPrice != po_items[itemCounter].Net_Price ||
 							lineItemRow.ShortText != po_items[itemCounter].Short_Text ||
 							lineItemRow.DisplayQuantity != po_items[itemCounter].Disp_Quan ||
-							lineItemRow.Unit != po_items[itemCounter].Unit ||
+							lineItemRow.Unit != UnitLabelOverride(po_items[itemCounter].Unit) ||
 							lineItemRow.PriceUnit != po_items[itemCounter].Price_Unit ||
 							lineItemRow.Plant != po_items[itemCounter].Plant ||
 							lineItemRow.AccountAssignmentCategory != po_items[itemCounter].Acctasscat ||
@@ -389,7 +389,7 @@ namespace BLayer
 							lineItemRow.NetPrice = po_items[itemCounter].Net_Price;
 							lineItemRow.ShortText = po_items[itemCounter].Short_Text;
 							lineItemRow.DisplayQuantity = po_items[itemCounter].Disp_Quan;
-							lineItemRow.Unit = po_items[itemCounter].Unit;
+							lineItemRow.Unit = UnitLabelOverride(po_items[itemCounter].Unit);
 							lineItemRow.PriceUnit = po_items[itemCounter].Price_Unit;
 							lineItemRow.Plant = po_items[itemCounter].Plant;
 							lineItemRow.AccountAssignmentCategory = po_items[itemCounter].Acctasscat;
@@ -1425,7 +1425,7 @@ namespace BLayer
 			SapConnector.BAPIESLLTXTable Extended_Limits_Texts = new SapConnector.BAPIESLLTXTable();
 			SapConnector.BAPIRETURNTable error = new SapConnector.BAPIRETURNTable();
 
-			SapConnector.GetDetails getDetails = new SapConnector.GetDetails();
+			SapConnector.GetPODetails getDetails = new SapConnector.GetPODetails();
 			getDetails.Connection = SAPSettings.MasterConnection;
 
             getDetails.Bapi_Po_Getdetail("X",       // Accounting_Data_Versions 
@@ -1439,8 +1439,8 @@ namespace BLayer
                                          string.Empty, // Purchase_Order_Stats 
                                          string.Empty, // Release_Strategy 
                                          string.Empty, // Services_Active 
-                                         ref po_address, 
-                                         ref po_header, 
+                                         out po_address, 
+                                         out po_header, 
                                          ref Extension_Out, 
                                          ref Po_Header_Texts, 
                                          ref Po_Item_Account_Assignment, 
@@ -1775,7 +1775,7 @@ namespace BLayer
 				{
 					foreach (UserDS.HeaderRow headerRow in cachedData.Header.Select($"PONumber = '{PONumber}'"))
 					{
-						header = headerRow;
+						header = (UserDS.HeaderRow)new UserDS.HeaderDataTable().LoadDataRow(headerRow.ItemArray, false);
 						bool ReturnChange = false;
 						decimal PONetAmount = 0;
 

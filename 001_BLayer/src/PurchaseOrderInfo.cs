@@ -92,7 +92,7 @@ namespace BLayer
             BAPIESLLTXTable servicesTexts = new BAPIESLLTXTable();
             BAPIRETURNTable returnMesg = new BAPIRETURNTable();
 
-            SapConnector.GetDetails rfc = new GetDetails();
+            SapConnector.GetPODetails rfc = new SapConnector.GetPODetails();
             rfc.Connection = BLayerCommon.SAPSettings.MasterConnection;
             // Each "X" flag asks SAP to return the matching optional table. The flags must stay in
             // the wrapper's parameter order, so reordering them requests a different set of
@@ -109,8 +109,8 @@ namespace BLayer
                 "X",
                 string.Empty,
                 string.Empty,
-                ref address,
-                ref header,
+                out address,
+                out header,
                 ref extensionout,
                 ref headerTextTable,
                 ref itemAccountAssignment,
