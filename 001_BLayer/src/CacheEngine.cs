@@ -25,7 +25,7 @@ namespace BLayer
 	/// The workhorse object to handle running the engine that reads PO data from SAP, 
 	/// stores it in the cache, and generates notification emails
 	/// </summary>
-	public class CacheEngine : BLayerCommon.CacheEngineBase
+	public partial class CacheEngine : BLayerCommon.CacheEngineBase
 	{
 		/// <summary>
 		/// Static reference to Logger
@@ -134,6 +134,8 @@ namespace BLayer
 				logger.Debug("Start - load lookup cache (if required).");
                 LookupCache.LoadAllLookupCaches(LookupFields);
 				logger.Debug("End - load lookup cache (if required).");
+				// The service entry site runs the entry-sheet engine (CacheEngine.ServiceEntry.cs).
+				if (ServiceHelper.ApplicationName() == "ExpressServiceEntry") return RefreshEntrySheets();
 				
 				// Reset the toggle - all cached data will be set to Not Found until all checks are done again
 				FoundToggle = !FoundToggle;
@@ -147,6 +149,8 @@ namespace BLayer
 
 				// Load user data to see if a re-load is required
 				bool UserChange = LoadUserData();
+				// The purchase requisition site runs the requisition engine (CacheEngine.PurchaseRequisition.cs).
+				if (ServiceHelper.ApplicationName() == "ExpressPR") return RefreshPurchaseReqs();
 
 				// Should PO details be force loaded
 				bool ForceDetailsLoad = false;

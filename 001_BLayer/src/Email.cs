@@ -11,7 +11,7 @@ namespace BLayer
     /// sends it. Every payload has a Msg root with system info, a User element and one or more PO
     /// elements.
     /// </summary>
-    public class Email : EmailBase
+    public partial class Email : EmailBase
     {
         private static Logger logger = LogManager.GetCurrentClassLogger();
 

@@ -7,13 +7,18 @@ namespace BLayer
     using BLayerCommon;
     using Common.Utility;
 
-    public class PODetails: BLayerCommon.HelperBase
+    /// <summary>
+    /// A purchase order's details: those of BAPI_PO_GETDETAIL (PurchaseOrderInfo, with the older
+    /// names POHeader, POAddress and AccountAssignment) and the down payment data of
+    /// BAPI_PO_GETDETAIL1.
+    /// </summary>
+    public class PODetails: PurchaseOrderInfo
     {
         private string _PONumber;
         private IRfcFunction POInfo;
         DateTime LastTimeUpdated;
         
-        public PODetails(string poNumber)
+        public PODetails(string poNumber) : base(poNumber)
         {
             // The load runs before the number is stored, so a failed SAP call throws before the
             // constructor stores anything.
@@ -49,7 +54,7 @@ namespace BLayer
             }
         }
 
-        public List<CommonRfcStructure> Items
+        public List<CommonRfcStructure> POItems
         {
             get
             {
@@ -62,13 +67,35 @@ namespace BLayer
             }
         }
 
+        public SapConnector.BAPIEKKOL POHeader
+        {
+            get { return base.Header; }
+        }
+
+        /// <summary>The vendor address, as the 010 proxies' type.</summary>
+        public GetPODetails.BAPIADDRESS POAddress
+        {
+            get
+            {
+                GetPODetails.BAPIADDRESS address = new GetPODetails.BAPIADDRESS();
+                foreach (System.Reflection.PropertyInfo property in typeof(SapConnector.BAPIADDRESS).GetProperties())
+                    if (property.CanWrite) property.SetValue(address, property.GetValue(Address, null), null);
+                return address;
+            }
+        }
+
+        public SapConnector.BAPIEKKNTable AccountAssignment
+        {
+            get { return ItemAccountAssignment; }
+        }
+
         /// <summary>
         /// Compares PO_ITEM exactly as SAP returns it, so an item number without its leading zeros
         /// finds no match and throws.
         /// </summary>
         public CommonRfcStructure GetItem(string itemNo)
         {
-            foreach (CommonRfcStructure item in Items)
+            foreach (CommonRfcStructure item in POItems)
             {
                 if(item.GetString("PO_ITEM") == itemNo)
                 {
@@ -99,7 +126,7 @@ namespace BLayer
                 if (SAPHelper.SapDateValue(Header.GetString("DOWNPAY_DUEDATE")) == DateTime.MinValue)
                 {
                     DateTime lowerDueDate = DateTime.MinValue;
-                    foreach (CommonRfcStructure item in Items)
+                    foreach (CommonRfcStructure item in POItems)
                     {
                         if (SAPHelper.SapDateValue(item.GetString("DOWNPAY_DUEDATE")) != DateTime.MinValue 
                             && (lowerDueDate == DateTime.MinValue || SAPHelper.SapDateValue(item.GetString("DOWNPAY_DUEDATE")) < lowerDueDate))
@@ -125,7 +152,7 @@ namespace BLayer
                 if (Header.GetDecimal("DOWNPAY_AMOUNT") == 0)
                 {
                     decimal downPayAmt = 0;
-                    foreach (CommonRfcStructure item in Items)
+                    foreach (CommonRfcStructure item in POItems)
                     {
                         downPayAmt += item.GetDecimal("DOWNPAY_AMOUNT");
                     }

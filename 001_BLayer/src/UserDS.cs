@@ -1,5 +1,6 @@
 // Typed DataSet UserDS: the PO engine's in-memory cache (Header, LineItem, UserPO, related with cascade
-// delete) and the user data it reads from SQL, hand-written in the style of the generated ones on
+// delete), the PR engine's (requisition items in LineItem, their release links in UserPO, ServiceItem)
+// and the user data they read from SQL, hand-written in the style of the generated ones on
 // BLayerCommon's TypedDataSetBase.cs. Schema: 002_BLayerCommon/Database/ExpressSuite.sql.
 using System;
 using System.Data;
@@ -20,6 +21,7 @@ namespace BLayer
             Tables.Add(new tblReleaseCodeGroupDataTable());
             Tables.Add(new tblChangeTimeDataTable());
             Tables.Add(new tblSummaryFrequencyDataTable());
+            Tables.Add(new ServiceItemDataTable());
             // The foreign-key constraints these create delete the children with their parent (Rule.Cascade).
             Relations.Add("FK_Header_LineItem", Header.Columns["PONumber"], LineItem.Columns["PONumber"]);
             Relations.Add("FK_Header_UserPO", Header.Columns["PONumber"], UserPO.Columns["PONumber"]);
@@ -34,6 +36,7 @@ namespace BLayer
         public tblReleaseCodeGroupDataTable tblReleaseCodeGroup => (tblReleaseCodeGroupDataTable)Tables["tblReleaseCodeGroup"];
         public tblChangeTimeDataTable tblChangeTime => (tblChangeTimeDataTable)Tables["tblChangeTime"];
         public tblSummaryFrequencyDataTable tblSummaryFrequency => (tblSummaryFrequencyDataTable)Tables["tblSummaryFrequency"];
+        public ServiceItemDataTable ServiceItem => (ServiceItemDataTable)Tables["ServiceItem"];
 
         private static void NoKey(DataTable table)
         {
@@ -131,7 +134,10 @@ namespace BLayer
                 "ProfitCentre", typeof(string), "OrderNo", typeof(string), "BusArea", typeof(string), "NetValue", typeof(decimal),
                 "TrackingNo", typeof(string), "RequisitionNo", typeof(string), "RequisitionItem", typeof(string),
                 "CompanyCode", typeof(string), "ItemText", typeof(string), "NonDeductibleTax", typeof(decimal),
-                "EffectiveValue", typeof(decimal), "MaterialPOText", typeof(string), "ReturnItem", typeof(string))
+                "EffectiveValue", typeof(decimal), "MaterialPOText", typeof(string), "ReturnItem", typeof(string),
+                "PRNumber", typeof(string), "CreatedBy", typeof(string), "CreatedOn", typeof(DateTime), "DeliveryDate", typeof(DateTime),
+                "Currency", typeof(string), "VendorId", typeof(string), "DocType", typeof(string), "PurchaseGrp", typeof(string),
+                "PurchaseOrg", typeof(string), "OverallRelease", typeof(string), "HeaderNote", typeof(string), "ItemNotes", typeof(string))
             {
                 Columns["PONumber"].AllowDBNull = false;
                 PrimaryKey = new[] { Columns["Item"], Columns["PONumber"] };
@@ -145,6 +151,8 @@ namespace BLayer
             }
             public void RemoveLineItemRow(LineItemRow row) => Rows.Remove(row);
             public LineItemRow FindByItemPONumber(string Item, string PONumber) => (LineItemRow)Rows.Find(new object[] { Item, PONumber });
+            // A requisition item (no order yet) carries its requisition number in the key column PONumber too.
+            public LineItemRow FindByPRNumberItem(string PRNumber, string Item) => FindByItemPONumber(Item, PRNumber);
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) => new LineItemRow(builder);
         }
 
@@ -180,6 +188,18 @@ namespace BLayer
             public decimal EffectiveValue { get => Get<decimal>("EffectiveValue"); set => this["EffectiveValue"] = value; }
             public string MaterialPOText { get => Get<string>("MaterialPOText"); set => this["MaterialPOText"] = value; }
             public string ReturnItem { get => Get<string>("ReturnItem"); set => this["ReturnItem"] = value; }
+            public string PRNumber { get => Get<string>("PRNumber"); set => this["PRNumber"] = value; }
+            public string CreatedBy { get => Get<string>("CreatedBy"); set => this["CreatedBy"] = value; }
+            public DateTime CreatedOn { get => Get<DateTime>("CreatedOn"); set => this["CreatedOn"] = value; }
+            public DateTime DeliveryDate { get => Get<DateTime>("DeliveryDate"); set => this["DeliveryDate"] = value; }
+            public string Currency { get => Get<string>("Currency"); set => this["Currency"] = value; }
+            public string VendorId { get => Get<string>("VendorId"); set => this["VendorId"] = value; }
+            public string DocType { get => Get<string>("DocType"); set => this["DocType"] = value; }
+            public string PurchaseGrp { get => Get<string>("PurchaseGrp"); set => this["PurchaseGrp"] = value; }
+            public string PurchaseOrg { get => Get<string>("PurchaseOrg"); set => this["PurchaseOrg"] = value; }
+            public string OverallRelease { get => Get<string>("OverallRelease"); set => this["OverallRelease"] = value; }
+            public string HeaderNote { get => Get<string>("HeaderNote"); set => this["HeaderNote"] = value; }
+            public string ItemNotes { get => Get<string>("ItemNotes"); set => this["ItemNotes"] = value; }
             public HeaderRow HeaderRow { get => (HeaderRow)GetParentRow(Table.ParentRelations["FK_Header_LineItem"]); set => SetParentRow(value, Table.ParentRelations["FK_Header_LineItem"]); }
         }
 
@@ -187,7 +207,8 @@ namespace BLayer
         {
             public UserPODataTable() : base("UserPO", "PONumber", false,
                 "PONumber", typeof(string), "UserId", typeof(int), "Notified", typeof(bool), "ReleaseCode", typeof(string),
-                "ReleaseGroup", typeof(string), "FoundToggle", typeof(bool), "Checked", typeof(bool), "IsApproved", typeof(bool))
+                "ReleaseGroup", typeof(string), "FoundToggle", typeof(bool), "Checked", typeof(bool), "IsApproved", typeof(bool),
+                "Item", typeof(string), "Pipeline", typeof(bool))
             {
                 NoKey(this);
             }
@@ -213,6 +234,9 @@ namespace BLayer
             public bool FoundToggle { get => Get<bool>("FoundToggle"); set => this["FoundToggle"] = value; }
             public bool Checked { get => Get<bool>("Checked"); set => this["Checked"] = value; }
             public bool IsApproved { get => Get<bool>("IsApproved"); set => this["IsApproved"] = value; }
+            // PR links: the requisition item, and whether its code is not due yet (the approver's pipeline).
+            public string Item { get => Get<string>("Item"); set => this["Item"] = value; }
+            public bool Pipeline { get => Get<bool>("Pipeline"); set => this["Pipeline"] = value; }
             public HeaderRow HeaderRow { get => (HeaderRow)GetParentRow(Table.ParentRelations["FK_Header_UserPO"]); set => SetParentRow(value, Table.ParentRelations["FK_Header_UserPO"]); }
             public tblUserRow tblUserRow { get => (tblUserRow)GetParentRow(Table.ParentRelations["FK_tblUser_UserPO"]); set => SetParentRow(value, Table.ParentRelations["FK_tblUser_UserPO"]); }
         }
@@ -362,6 +386,29 @@ namespace BLayer
             internal tblSummaryFrequencyRow(DataRowBuilder builder) : base(builder) { }
             public int SummaryFrequencyId { get => Get<int>("SummaryFrequencyId"); set => this["SummaryFrequencyId"] = value; }
             public string Description { get => Get<string>("Description"); set => this["Description"] = value; }
+        }
+
+        /// <summary>A service line of a requisition item (in memory only).</summary>
+        public partial class ServiceItemDataTable : TypedTable<ServiceItemRow>
+        {
+            public ServiceItemDataTable() : base("ServiceItem", "Line", false,
+                "PRNumber", typeof(string), "Item", typeof(string), "Line", typeof(string), "ServiceNo", typeof(string), "ShortText", typeof(string),
+                "Quantity", typeof(decimal), "Unit", typeof(string), "GrossPrice", typeof(decimal), "NetValue", typeof(decimal)) { NoKey(this); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) => new ServiceItemRow(builder);
+        }
+
+        public partial class ServiceItemRow : TypedRow
+        {
+            internal ServiceItemRow(DataRowBuilder builder) : base(builder) { }
+            public string PRNumber { get => Get<string>("PRNumber"); set => this["PRNumber"] = value; }
+            public string Item { get => Get<string>("Item"); set => this["Item"] = value; }
+            public string Line { get => Get<string>("Line"); set => this["Line"] = value; }
+            public string ServiceNo { get => Get<string>("ServiceNo"); set => this["ServiceNo"] = value; }
+            public string ShortText { get => Get<string>("ShortText"); set => this["ShortText"] = value; }
+            public decimal Quantity { get => Get<decimal>("Quantity"); set => this["Quantity"] = value; }
+            public string Unit { get => Get<string>("Unit"); set => this["Unit"] = value; }
+            public decimal GrossPrice { get => Get<decimal>("GrossPrice"); set => this["GrossPrice"] = value; }
+            public decimal NetValue { get => Get<decimal>("NetValue"); set => this["NetValue"] = value; }
         }
     }
 }

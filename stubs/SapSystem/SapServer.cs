@@ -22,6 +22,8 @@ namespace SapSystem
             RegisterBasis();
             RegisterLookups();
             RegisterPurchaseOrders();
+            RegisterRequisitions();
+            RegisterEntrySheets();
         }
 
         /// <summary>The folder the data files are read from.</summary>

@@ -590,7 +590,7 @@ namespace Express.PR.Web.Mobile
                             }
                         }       
 
-                        if (!new BLayer.CacheEngine().ApprovePurchaseReq(PRNumber, hdnItemId.Value, out bapiReturnTable,
+                        if (!new BLayer.CacheEngine().ApprovePurchaseReq(PRNumber, hdnItemId.Value, ref bapiReturnTable,
                             this.IsSSOEnabledMobile ? UserSession.UserDetails.UserName : txtUserName.Text,
                             this.IsSSOEnabledMobile ? txtWinPassword.Text : txtPassword.Text,
                             UserSession.UserDetails, this.MobileAuthenticationMethod, Request, CacheEngineBase.Channel.MOBILE, txtComments.Text, releaseCodes))
@@ -703,7 +703,7 @@ namespace Express.PR.Web.Mobile
 
                         rejected = true;
 
-                        if (!CacheEngine.RejectPurchaseReq(this.PRNumber, hdnItemId.Value, out valMsgs,
+                        if (!CacheEngine.RejectPurchaseReq(this.PRNumber, hdnItemId.Value, ref valMsgs,
                             this.IsSSOEnabledMobile ? UserSession.UserDetails.UserName : txtUserName.Text,
                             this.IsSSOEnabledMobile ? txtWinPassword.Text : txtPassword.Text,
                             UserSession.UserDetails.FirstName, UserSession.UserDetails.LastName,

@@ -316,7 +316,7 @@ namespace Express.PR.Web.Mobile
 
                 List<ValidationMsg> returnTable = new List<ValidationMsg>();
 
-                if (new CacheEngine().BulkApprovePurchaseReqDalvavik(selected_items, ref returnTable, IsSSOEnabledWeb ? UserSession.UserDetails.UserName : txtUserName.Text,
+                if (new CacheEngine().BulkApprovePurchaseReqDalvavik(selected_items, out returnTable, IsSSOEnabledWeb ? UserSession.UserDetails.UserName : txtUserName.Text,
                                                          IsSSOEnabledWeb ? txtWinPassword.Text : txtPassword.Text,
                                                             UserSession.UserDetails, WebAuthenticationMethod, Request, CacheEngineBase.Channel.Web, txtComments.Text, IsAdminOrPowerUser))
                 {

@@ -55,8 +55,11 @@ namespace ExpressSuite.Tests.BLayer
             Assert.True(CacheEngine.PeriodicRefresh());
         }
 
-        /// <summary>A registered user (as My Settings adds one) with one filter on release group PO.</summary>
-        private static UserProfile.tblUserRow Register(string name, string sapName, string first, string last, string releaseCode, string vendor)
+        /// <summary>The name the site's Services.asmx gives (ServiceHelper.ApplicationName), which picks the engine.</summary>
+        protected virtual string ApplicationName => "ExpressPO";
+
+        /// <summary>A registered user (as My Settings adds one) with one filter on the release group (PO unless given).</summary>
+        protected static UserProfile.tblUserRow Register(string name, string sapName, string first, string last, string releaseCode, string vendor, string group = "PO", string plant = null)
         {
             User users = new User();
             if (!users.Exists(name))
@@ -65,7 +68,7 @@ namespace ExpressSuite.Tests.BLayer
             UserProfile.tblUserRow user = users.GetByName(name);
             UserFilter filters = new UserFilter();
             filters.DeleteByUserId(user.UserId);
-            filters.Insert(user.UserId, releaseCode, "PO", null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null,
+            filters.Insert(user.UserId, releaseCode, group, null, null, null, null, null, null, plant, plant, null, null, null, null, null, null, null, null,
                 null, null, null, null, null, null, vendor, vendor, null, null, 0, null, null, null, null, null, null, null);
             return user;
         }
@@ -78,7 +81,7 @@ namespace ExpressSuite.Tests.BLayer
                 try { context = service.GetContext(); } catch (Exception) { return; }
                 string method = context.Request.Headers["SOAPAction"].Trim('"').Replace("http://tempuri.org/", string.Empty);
                 byte[] body = Encoding.UTF8.GetBytes("<?xml version=\"1.0\" encoding=\"utf-8\"?><soap:Envelope xmlns:soap=\"http://schemas.xmlsoap.org/soap/envelope/\"><soap:Body><"
-                    + method + "Response xmlns=\"http://tempuri.org/\"><" + method + "Result>ExpressPO</" + method + "Result></" + method + "Response></soap:Body></soap:Envelope>");
+                    + method + "Response xmlns=\"http://tempuri.org/\"><" + method + "Result>" + ApplicationName + "</" + method + "Result></" + method + "Response></soap:Body></soap:Envelope>");
                 context.Response.ContentType = "text/xml; charset=utf-8";
                 context.Response.OutputStream.Write(body, 0, body.Length);
                 context.Response.Close();
