@@ -19,7 +19,6 @@ namespace Express.Common.Web
     using Express.Common.Web.Helper;
     using System.Text;
     using System.Web.UI.WebControls.Expressions;
-    using System.Reflection.Emit;
     using System.Linq;
     #endregion
 
@@ -229,7 +228,7 @@ namespace Express.Common.Web
             }
 
             grdDelegation.Columns[0].Visible = true;
-            grdDelegation.DataSource = this.UserDelegation;
+            grdDelegation.DataSource = this.UserDelegation.DefaultView;
             grdDelegation.DataBind();
             grdDelegation.Columns[0].Visible = false;
         }

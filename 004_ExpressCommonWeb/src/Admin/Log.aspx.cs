@@ -75,7 +75,7 @@ namespace Express.Common.Web.Admin
 
 				System.Web.UI.HtmlTextWriter hWriter = new System.Web.UI.HtmlTextWriter(writer);
 
-				grdLog.DataSource = Data;
+				grdLog.DataSource = Data?.DefaultView;
 				grdLog.DataBind();
 
 				grdLog.RenderControl(hWriter);

@@ -118,7 +118,7 @@ namespace Express.Common.Web.Admin
 				{
                     SAPSettings clsSettings = new SAPSettings();
 		
-                    string[] msg = clsSettings.UpdateSettings(
+                    System.Collections.Generic.List<ValidationMsg> msg = clsSettings.UpdateSettings(
                         cboConnectionType.SelectedValue, 
                         txtServer.Text, 
                         txtSysNo.Text, 

@@ -8,7 +8,7 @@ using Common.Web.Logic;
 using System.Collections.Generic;
 using Express.Common.Web.Helper;
 using BLayerCommon;
-using BLayerCommon.UserProfile;
+using static BLayerCommon.UserProfile;
 
 namespace Express.Common.Web.Admin
 {

@@ -12,7 +12,7 @@ using System.Web.UI;
 using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using NLog;
-using BLayerCommon.UserProfile;
+using static BLayerCommon.UserProfile;
 using System.Security.Principal;
 using static BLayerCommon.SystemSetting;
 
@@ -240,19 +240,19 @@ namespace Express.Common.Web.Helper
         #region pager
         protected void GetPagedData(int currentPage, DataTable dt, ref HtmlGenericControl pager, string currentURLPage, string sortOrder, GridView grd) 
         {
-            grd.DataSource = GetPagedDataInt(currentPage, dt, ref pager, currentURLPage, sortOrder, string.Empty);
+            grd.DataSource = GetPagedDataInt(currentPage, dt, ref pager, currentURLPage, sortOrder, string.Empty).DefaultView;
             grd.DataBind();
         }
 
         protected void GetPagedData(int currentPage, DataTable dt, ref HtmlGenericControl pager, string currentURLPage, string sortOrder, GridView grd, string appendParameter)
         {
-            grd.DataSource = GetPagedDataInt(currentPage, dt, ref pager, currentURLPage, sortOrder, appendParameter);
+            grd.DataSource = GetPagedDataInt(currentPage, dt, ref pager, currentURLPage, sortOrder, appendParameter).DefaultView;
             grd.DataBind();
         }
 
         protected void GetPagedData(int currentPage, DataTable dt, ref HtmlGenericControl pager, string currentURLPage, string sortOrder, Repeater grd)
         {
-            grd.DataSource = GetPagedDataInt(currentPage, dt, ref pager, currentURLPage, sortOrder, string.Empty);
+            grd.DataSource = GetPagedDataInt(currentPage, dt, ref pager, currentURLPage, sortOrder, string.Empty).DefaultView;
             grd.DataBind();
         }
 

@@ -13,7 +13,6 @@ using BLayerCommon;
 using NLog;
 using Common.Security;
 using Express.Common.Web.Helper;
-using Express.Common.Web.SystemAdmin.Setup;
 using System.Security.Principal;
 using System.Net.NetworkInformation;
 

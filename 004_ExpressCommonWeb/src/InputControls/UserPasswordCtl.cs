@@ -6,7 +6,6 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
 using Common.Web;
-using Common.Web.InputControls;
 using Common.Web.Helper;
 
 using AjaxControlToolkit;
@@ -14,7 +13,6 @@ using BLayerCommon;
 using NLog;
 using Common.Security;
 using Express.Common.Web.Helper;
-using Express.Common.Web.SystemAdmin.Setup;
 
 namespace Express.Common.Web.InputControls
 {

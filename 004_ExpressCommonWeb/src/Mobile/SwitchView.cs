@@ -6,11 +6,9 @@ using NLog;
 using Common.Web;
 using Common.Utility;
 using Common.Web.Logic;
-using Common.Utility.Filter;
 using BLayerCommon;
 using Common.Web.Helper;
 using Express.Common.Web.Helper;
-using Express.Common.Web.SystemAdmin.Setup;
 using Common.Security;
 
 namespace Express.Common.Web.Mobile

@@ -14,7 +14,6 @@ using System.Web.Security;
 using System.Security.Principal;
 using Express.Common.Web.Helper;
 using Common.Security;
-using Express.Common.Web.SystemAdmin.Setup;
 
 namespace Express.Common.Web.Resources
 {

@@ -6,7 +6,6 @@ using BLayerCommon;
 using NLog;
 using Express.Common.Web.Helper;
 using Common.Security;
-using Express.Common.Web.SystemAdmin.Setup;
 using Common.Utility;
 
 namespace Express.Common.Web.Resources

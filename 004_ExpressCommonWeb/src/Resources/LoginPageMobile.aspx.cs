@@ -5,11 +5,8 @@ using NLog;
 using Express.Common.Web.Helper;
 using Common.Web.Helper;
 using Common.Web.Logic;
-using Common.Web.GridControls;
-using Common.Web.ListControls;
 using Common.Web.InputControls;
 using System.Collections.Generic;
-using Express.Common.Web.SystemAdmin.Setup;
 using Common.Utility;
 using System.Web;
 using System.Web.UI.HtmlControls;
@@ -60,7 +57,7 @@ namespace Express.Common.Web.Resources
                 else
                 {
                     logger.Warn("Login Failed - " + txtUsername.Text);
-                    WriteValidationMsg(loginerrors, msgList);
+                    WriteValidationMsg(loginerrors, msgList, null);
                 }
             }
             catch (Exception ex)
@@ -68,7 +65,7 @@ namespace Express.Common.Web.Resources
                 ErrorType = "LoginFailure";
                 LogManager.GetCurrentClassLogger().LogException(LogLevel.Error, ex.Message, ex);
                 AddError(ex.Message);
-                WriteValidationMsg(loginerrors);
+                WriteValidationMsg(loginerrors, string.Empty);
             }
         }
 

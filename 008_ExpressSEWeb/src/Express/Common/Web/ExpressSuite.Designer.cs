@@ -28,7 +28,7 @@ namespace Express.Common.Web {
         public static global::System.Resources.ResourceManager ResourceManager {
             get {
                 if (object.ReferenceEquals(resourceMan, null)) {
-                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("Resources.ExpressSuite", global::System.Reflection.Assembly.Load("App_GlobalResources"));
+                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("Resources.ExpressSuite", typeof(ExpressSuite).Assembly);
                     resourceMan = temp;
                 }
                 return resourceMan;

@@ -1,0 +1,1 @@
+<%@ WebHandler Language="C#" Class="Express.Common.Web.Resources.F4Lookup" %>
