@@ -183,10 +183,12 @@ namespace BLayer
 
 		/// <summary>
 		/// The sheets the refresh queued for the user that the user's filters can still release now
-		/// (the columns of GetAllServiceEntriesSummary).
+		/// (the columns of GetAllServiceEntriesSummary); on the invoice site (ExpressRelease) the
+		/// blocked invoices the user is noted on (the columns of GetAllBlockedInvoicesSummary).
 		/// </summary>
 		public static DataTable GetUsersQueueSummary(int userId)
 		{
+			if (ServiceHelper.ApplicationName() == "ExpressRelease") return InvoiceSummary(invoice => invoice.UserNotifiedList.Exists(u => u.UserId == userId));
 			return EntrySheetSummary(entrySheet => entrySheet.UserNotifiedList.Exists(u => u.UserId == userId)
 				&& ReleasableCodes(entrySheet, code => HoldsReleaseCode(userId, code)).Count > 0);
 		}

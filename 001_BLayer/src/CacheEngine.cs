@@ -151,6 +151,8 @@ namespace BLayer
 				bool UserChange = LoadUserData();
 				// The purchase requisition site runs the requisition engine (CacheEngine.PurchaseRequisition.cs).
 				if (ServiceHelper.ApplicationName() == "ExpressPR") return RefreshPurchaseReqs();
+				// The invoice site runs the blocked invoice engine (CacheEngine.Invoice.cs).
+				if (ServiceHelper.ApplicationName() == "ExpressRelease") return RefreshBlockedInvoices();
 
 				// Should PO details be force loaded
 				bool ForceDetailsLoad = false;

@@ -59,8 +59,8 @@ namespace BLayer
         }
 
         /// <summary>
-        /// Counts distinct keys, which is the size of the sorted list since its keys are already
-        /// unique. Throws if BlockingReasonList is null.
+        /// Counts the items with a blocking reason (the list holds every item of the invoice).
+        /// Throws if BlockingReasonList is null.
         /// </summary>
         public static int NoItemsThatAreBlocked(InvoiceProfile profile)
         {
@@ -68,7 +68,7 @@ namespace BLayer
 
             foreach (KeyValuePair<string, BlockingReason> blockingReason in profile.BlockingReasonList)
             {
-                if (!items.ContainsKey(blockingReason.Key))
+                if (blockingReason.Value.VarianceReasonList.Count > 0 && !items.ContainsKey(blockingReason.Key))
                 {
                     items.Add(blockingReason.Key, blockingReason.Key);
                 }

@@ -102,7 +102,7 @@ namespace BLayer
                 string.Empty,
                 string.Empty,
                 "X",
-                string.Empty,
+                "X",
                 "X",
                 "X",
                 poNumber,

@@ -2,11 +2,11 @@ namespace BLayer
 {
     /// <summary>
     /// A registered user told about a document awaiting release (an entry sheet's or an invoice's
-    /// UserNotifiedList), with the reason.
+    /// UserNotifiedList), with the reason; on an invoice also an SAP user not registered (user id 0).
     /// </summary>
     public class UserNotified
     {
-        public enum NotifyType { Approver, Creator, InvoiceCreator, LiaseWith, Forwarded, Invalid }
+        public enum NotifyType { Approver, Creator, CREATOR, InvoiceCreator, LiaseWith, Forwarded, Invalid }
 
         public UserNotified(int userId, string userName, string firstName, string lastName, NotifyType notifyType)
         {

@@ -1,4 +1,4 @@
-// Stand-in for the SAP system (not SAP's product): purchase orders (EKKO, EKPO, EKKN, texts) with
+// Stand-in for the SAP system (not SAP's product): purchase orders (EKKO, EKPO, EKKN, texts, history EKBE) with
 // their release strategies (T16FS) and purchase requisitions (EBAN, EBKN, texts), and the function
 // modules that list, read, release, reset and reject them. A strategy's codes are released in
 // order, so a code is due when the codes before it are released; EKKO-FRGZU holds one X per code
@@ -92,9 +92,26 @@ namespace SapSystem
                     Map(k, "PO_ITEM:EBELP SERIAL_NO:ZEKKN QUANTITY:MENGE G_L_ACCT:SAKTO BUS_AREA:GSBER COST_CTR:KOSTL ORDER_NO:AUFNR WBS_ELEM_E:PS_PSP_PNR PROFIT_CTR:PRCTR")));
             if (call.Import("HEADER_TEXTS") == "X")
                 call.Table("PO_HEADER_TEXTS").AddRange(Texts("EKKO", number).Select(t => Map(t, "TEXT_ID:TDID TEXT_FORM:TDFORMAT TEXT_LINE:TDLINE", "PO_NUMBER", number)));
+            if (call.Import("HISTORY") == "X") PoHistory(call, number);
             if (call.Import("ITEM_TEXTS") == "X")
                 call.Table("PO_ITEM_TEXTS").AddRange(PoItems(po).SelectMany(i => Texts("EKPO", number + i.Text("EBELP")).Select(t =>
                     Map(t, "TEXT_ID:TDID TEXT_FORM:TDFORMAT TEXT_LINE:TDLINE", "PO_NUMBER", number, "PO_ITEM", i.Text("EBELP")))));
+        }
+
+        /// <summary>
+        /// The order's history (EKBE) in PO_ITEM_HISTORY and, per item, the goods receipt and
+        /// invoice receipt totals (credits subtracted) in PO_ITEM_HISTORY_TOTALS.
+        /// </summary>
+        private static void PoHistory(RfcCall call, string number)
+        {
+            List<RfcRow> history = Table("EKBE").Where(h => Same(h.Text("EBELN"), number)).ToList();
+            call.Table("PO_ITEM_HISTORY").AddRange(history.Select(h => Map(h, "PO_ITEM:EBELP SERIAL_NO:ZEKKN PROCESS_ID:VGABE DOC_YEAR:GJAHR MAT_DOC:BELNR MATDOC_ITM:BUZEI"
+                + " HIST_TYPE:BEWTP MOVE_TYPE:BWART PSTNG_DATE:BUDAT QUANTITY:MENGE VAL_LOCCUR:DMBTR VAL_FORCUR:WRBTR CURRENCY:WAERS DB_CR_IND:SHKZG REF_DOC_YR:LFGJA REF_DOC:LFBNR REF_DOC_IT:LFPOS")));
+            Func<IEnumerable<RfcRow>, string, string, decimal> total = (rows, process, field) => rows.Where(h => h.Text("VGABE") == process)
+                .Sum(h => (h.Text("SHKZG") == "H" ? -1 : 1) * decimal.Parse("0" + h.Text(field), System.Globalization.CultureInfo.InvariantCulture));
+            call.Table("PO_ITEM_HISTORY_TOTALS").AddRange(history.GroupBy(h => h.Text("EBELP")).Select(g => new RfcRow { { "PO_ITEM", g.Key },
+                { "DELIV_QTY", total(g, "1", "MENGE") }, { "VAL_GR_FOR", total(g, "1", "WRBTR") }, { "IV_QTY", total(g, "2", "MENGE") },
+                { "VAL_IV_FOR", total(g, "2", "WRBTR") }, { "CURRENCY", g.First().Text("WAERS") } }));
         }
 
         /// <summary>BAPI_PO_GETDETAIL1: POHEADER and POITEM with the down payment data; RETURN for an unknown order.</summary>

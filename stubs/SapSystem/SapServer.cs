@@ -24,6 +24,7 @@ namespace SapSystem
             RegisterPurchaseOrders();
             RegisterRequisitions();
             RegisterEntrySheets();
+            RegisterInvoices();
         }
 
         /// <summary>The folder the data files are read from.</summary>

@@ -1,6 +1,9 @@
 using BLayerCommon;
 using Common.Security;
 
+// The tests share one database, one SAP stand-in and the stored e-mail settings: run them one at a time.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace ExpressSuite.Tests
 {
     /// <summary>
