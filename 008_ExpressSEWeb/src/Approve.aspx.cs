@@ -1,6 +1,5 @@
 using BLayer;
 using BLayerCommon;
-using Express.Common.BLayerCommon;
 using Common.Utility;
 using Express.Common.Web.Helper;
 using Common.Web;
@@ -15,6 +14,7 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
 using System.Xml.Serialization; 
+using CheckBox = System.Web.UI.WebControls.CheckBox;
 
 namespace Express.SE.Web
 { 

@@ -3,8 +3,6 @@ using BLayerCommon;
 using Common.Utility;
 using Common.Web.Helper;
 using Common.Web.Logic;
-using Express.Common.BLayerCommon;
-using Express.Common.SAPLogic;
 using Express.Common.Web.Helper;
 using GetDetails;
 using NLog;
@@ -363,8 +361,8 @@ namespace Express.SE.Web
         {
             if (e.Row.RowType != DataControlRowType.DataRow)
                 return;
-            e.Row.Cells[3].Attributes.Add("title",F4GetLookupDesc("USER", e.Row.Cells[3].Text, F4LayoutFormat.Code));
-            e.Row.Cells[4].Attributes.Add("title", F4GetLookupDesc("CURRENCY", e.Row.Cells[4].Text, F4LayoutFormat.Code)); 
+            e.Row.Cells[3].Attributes.Add("title",F4GetLookupDesc("USER", e.Row.Cells[3].Text, F4LayoutFormat.None));
+            e.Row.Cells[4].Attributes.Add("title", F4GetLookupDesc("CURRENCY", e.Row.Cells[4].Text, F4LayoutFormat.None)); 
 
         }
 

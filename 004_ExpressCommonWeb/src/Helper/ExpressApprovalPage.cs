@@ -11,6 +11,7 @@ namespace Express.Common.Web.Helper
     /// </summary>
     public class ExpressApprovalPage : ExpressPage
     {
+        public enum ApprovalStatus { ReadyForApproval, Approved, Error }
 
         public bool IsSSOEnabledWeb
         {

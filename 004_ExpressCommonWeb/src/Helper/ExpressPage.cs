@@ -255,6 +255,7 @@ namespace Express.Common.Web.Helper
             grd.DataSource = GetPagedDataInt(currentPage, dt, ref pager, currentURLPage, sortOrder, string.Empty).DefaultView;
             grd.DataBind();
         }
+        protected void GetPagedData<T>(int currentPage, DataTable dt, ref HtmlGenericControl pager, string currentURLPage, string sortOrder, Repeater grd) { GetPagedData(currentPage, dt, ref pager, currentURLPage, sortOrder, grd); }
 
         protected void GetPagedData(int currentPage, List<CommonRfcStructure> dt, ref HtmlGenericControl pager, string currentURLPage, string sortOrder, Repeater grd, string appendParameters)
         {
@@ -508,6 +509,7 @@ namespace Express.Common.Web.Helper
         {
             Bracketed,
             None,
+            Key, USER_FULL_NAME, Compact, Numeric, Full, // the description alone, as None
         }
 
         /// <summary>
@@ -601,7 +603,8 @@ namespace Express.Common.Web.Helper
             MyQueue,
             OtherQueues,
             ViewAll,
-            Pipeline
+            Pipeline,
+            ForAll = ViewAll, Admin = ViewAll, Invoice = MyQueue, UserTask = OtherQueues // names the invoice pages use
         }
 
         /// <summary>

@@ -142,7 +142,8 @@ namespace Express.Common.Web.Helper
                 //callback to dummy page create to repopulate the cache
                 HttpContext.Current.Cache.Add(DummyCacheItemKey, settings, null,
                     System.Web.Caching.Cache.NoAbsoluteExpiration, IsInitial ? TimeSpan.FromSeconds(10) : TimeSpan.FromMinutes(1),
-                    CacheItemPriority.NotRemovable, new CacheItemRemovedCallback(CacheItemRemovedCallback));
+                    // Mono runs the callback under the cache's lock, which the callback's own requests wait for.
+                    CacheItemPriority.NotRemovable, (k, v, r) => System.Threading.ThreadPool.QueueUserWorkItem(s => CacheItemRemovedCallback(k, v, r)));
             }
             catch (Exception ex)
             {

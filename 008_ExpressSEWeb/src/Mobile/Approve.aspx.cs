@@ -1,4 +1,4 @@
-using Common.Web.Infrastructure;
+using Common.Utility;
 using System;
 using System.Collections.Generic;
 using System.Web;
@@ -9,7 +9,7 @@ using BLayerCommon;
 using BLayer;
 using System.Security.Authentication;
 using Express.Common.Web.Helper;
-using BLayerCommon.UserProfile;
+using static BLayerCommon.UserProfile;
 using NLog;
 
 namespace Express.SE.Web.Mobile

@@ -1,4 +1,4 @@
-using Common.Web.Infrastructure;
+using Common.Utility;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -7,7 +7,7 @@ using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
-using BLayerCommon.UserProfile;
+using static BLayerCommon.UserProfile;
 using BLayer;
 using BLayerCommon;
 using System.Diagnostics;
@@ -191,7 +191,7 @@ namespace Express.SE.Web.Mobile
             InitialCacheCompleted = true;
 
             //Load values for page
-            if (this.CurrentTabPosition == (TabList.AllServiceEntries) && IsAdminOrPowerUser) //all service entries
+            if (this.CurrentTabPosition == (TabList.ViewAll) && IsAdminOrPowerUser) //all service entries
             {
                 Data = CacheEngine.GetAllServiceEntriesSummary();
             }
@@ -204,11 +204,11 @@ namespace Express.SE.Web.Mobile
 
             switch (CurrentTabPosition)
             {
-                case TabList.MyServiceEntries:
+                case TabList.MyQueue:
                     infotext.InnerText = UserSession.UserDetails.FirstName + ", you have " + this.Data.Rows.Count.ToString() + " service entry sheets awaiting release.";
                     break;
 
-                case TabList.RelatedUserPendingApproval:
+                case TabList.OtherQueues:
 
                     tblUserRow user = LookupCache.GetRegisteredUser(this.CurrentUserQueue);
 
@@ -217,7 +217,7 @@ namespace Express.SE.Web.Mobile
                         (SystemSetting.GetSetting(SystemSetting.SettingKeyBoolean.DisplayAllServiceEntries) ? "******" : user.LastName) + " has " + this.Data.Rows.Count.ToString() + " service entry sheets awaiting approval.";
                     break;
 
-                case TabList.AllServiceEntries:
+                case TabList.ViewAll:
                     infotext.InnerText = "There are " + this.Data.Rows.Count.ToString() + " service entry sheets awaiting release in " + ApplicationName + ".";
                     break;
 

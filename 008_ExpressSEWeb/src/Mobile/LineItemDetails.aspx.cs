@@ -7,7 +7,7 @@ using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using Express.Common.Web.Helper;
 using System.Security.Authentication;
-using BLayerCommon.UserProfile;
+using static BLayerCommon.UserProfile;
 using NLog;
 
 namespace Express.SE.Web.Mobile
