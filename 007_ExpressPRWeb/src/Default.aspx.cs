@@ -4,7 +4,6 @@ using BLayerCommon;
 using Common.Utility;
 using Common.Web;
 using Common.Web.Logic;
-using Express.Common.Web.ExpressWeb;
 using Express.Common.Web.Helper;
 using Express.Common.Web.InputControls;
 using Express.PR.Web;
@@ -196,7 +195,7 @@ namespace Express.PR.Web
                         case TabList.MyQueue:
                             infotext.InnerText = UserSession.UserDetails.FirstName + ", you have " + PRDataNumbers.Rows.Count + " purchase requisitions awaiting approval.";
                             break;
-                        case TabList.DelegatesQueue:
+                        case TabList.OtherQueues:
                             if (string.IsNullOrEmpty(cboDelegateList.SelectedValue) || cboDelegateList.SelectedValue == "-1")
                             {
                                 infotext.InnerText = "Please select a users queue.";
@@ -206,10 +205,10 @@ namespace Express.PR.Web
                                 infotext.InnerText = cboDelegateList.SelectedItem.Text + " has " + PRDataNumbers.Rows.Count + " purchase requisitions awaiting approval.";
                             }
                             break;
-                        case TabList.AllQueue:
+                        case TabList.ViewAll:
                             infotext.InnerText = "There are " + PRDataNumbers.Rows.Count + " purchase requisitions awaiting approval in " + ApplicationName + ".";
                             break;
-                        case TabList.MyPipeline:
+                        case TabList.Pipeline:
                             infotext.InnerText = "There are " + PRDataNumbers.Rows.Count + " purchase requisitions awaiting approval in your pipeline.";
                             break;
                         default:
@@ -245,7 +244,7 @@ namespace Express.PR.Web
         {
             if (!CacheEngineBase.Loaded) return;
 
-            if (CurrentTabPosition == TabList.DelegatesQueue)
+            if (CurrentTabPosition == TabList.OtherQueues)
             {
                 if (CurrentUserQueue == UserSession.UserDetails.UserId)
                 {
@@ -254,11 +253,11 @@ namespace Express.PR.Web
             }
 
             UserDS.LineItemDataTable userDs;
-            if (CurrentTabPosition == TabList.AllQueue && IsAdminOrPowerUser)
+            if (CurrentTabPosition == TabList.ViewAll && IsAdminOrPowerUser)
             {
                 CacheEngine.GetAllPurchaseReqs(out userDs);
             } 
-            else if (CurrentTabPosition == TabList.MyPipeline)
+            else if (CurrentTabPosition == TabList.Pipeline)
             {
                 CacheEngine.GetPipeline(CurrentUserQueue, out userDs);
             }
@@ -328,7 +327,7 @@ namespace Express.PR.Web
                     dr["TotalValue"] = string.Format("{0:0.00}", Data.Compute("Sum(Total)", "PRNumber='" + userDs.PRNumber + "'"));
                     dr["TotalValueNumeric"] = (decimal)Data.Compute("Sum(Total)", "PRNumber='" + userDs.PRNumber + "'");
                     dr["DisplayHeaderInfo"] = SystemSetting.GetSetting(SystemSetting.SettingKeyBoolean.DisplayHeaderInfo);
-                    dr["DisplayOverallApprovalButton"] = SystemSetting.GetSetting(SystemSetting.SettingKeyBoolean.isDalvavik) == false && CurrentTabPosition != TabList.MyPipeline && userDs.OverallRelease == "X";
+                    dr["DisplayOverallApprovalButton"] = SystemSetting.GetSetting(SystemSetting.SettingKeyBoolean.isDalvavik) == false && CurrentTabPosition != TabList.Pipeline && userDs.OverallRelease == "X";
                     dr["OverallRelease"] = userDs.OverallRelease;
                     prNumbers.Rows.Add(dr);
                 }

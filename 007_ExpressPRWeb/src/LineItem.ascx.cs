@@ -7,9 +7,7 @@ using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using BLayer;
 using Express.Common.Web.Helper;
-using Common.Web.Helpers;
 using Common.Web.Logic;
-using Common.Web.UIControls;
 using Common.Utility;
 using BLayerCommon;
 using Express.Common.Web.InputControls;
@@ -118,7 +116,7 @@ namespace Express.PR.Web
         {
             this.ReqNo = PRNumber;
 
-            this.HideApprovalButton = ((ExpressPage)this.Page).CurrentTabPosition == ExpressPage.TabList.Archived || overallApproval;
+            this.HideApprovalButton = overallApproval;
             this.LineItems = lineitems;
             this.DetailsToggleScript = string.Empty;
 
@@ -292,7 +290,7 @@ namespace Express.PR.Web
                 }
                 if (HasValidationMessages)
                 {
-                    WriteValidationMsg(((System.Web.UI.Control)(sender)).Parent.FindControl("messages") as System.Web.UI.HtmlControls.HtmlGenericControl);
+                    WriteValidationMsg(((System.Web.UI.Control)(sender)).Parent.FindControl("messages") as System.Web.UI.HtmlControls.HtmlGenericControl, string.Empty);
                     AjaxControlToolkit.ModalPopupExtender approvepopup = ((System.Web.UI.Control)(sender)).Parent.FindControl("ApprovePopup") as AjaxControlToolkit.ModalPopupExtender;
                     if (approvepopup != null)
                     {
@@ -359,7 +357,7 @@ namespace Express.PR.Web
                 if (ApproveSeleceted == false)
                 {
                     this.AddError("Please select at least one line item to be approved.");
-                    WriteValidationMsg(((System.Web.UI.Control)(sender)).Parent.FindControl("messages") as System.Web.UI.HtmlControls.HtmlGenericControl);
+                    WriteValidationMsg(((System.Web.UI.Control)(sender)).Parent.FindControl("messages") as System.Web.UI.HtmlControls.HtmlGenericControl, string.Empty);
                     AjaxControlToolkit.ModalPopupExtender approvepopup = ((System.Web.UI.Control)(sender)).Parent.FindControl("ApprovePopup") as AjaxControlToolkit.ModalPopupExtender;
                     if (approvepopup != null)
                     {
@@ -368,7 +366,7 @@ namespace Express.PR.Web
                 }
                 else if (HasValidationMessages)
                 {
-                    WriteValidationMsg(((System.Web.UI.Control)(sender)).Parent.FindControl("messages") as System.Web.UI.HtmlControls.HtmlGenericControl);
+                    WriteValidationMsg(((System.Web.UI.Control)(sender)).Parent.FindControl("messages") as System.Web.UI.HtmlControls.HtmlGenericControl, string.Empty);
                     AjaxControlToolkit.ModalPopupExtender approvepopup = ((System.Web.UI.Control)(sender)).Parent.FindControl("ApprovePopup") as AjaxControlToolkit.ModalPopupExtender;
                     if (approvepopup != null)
                     {
@@ -390,7 +388,7 @@ namespace Express.PR.Web
             {
                 logger.ErrorException(ex.Message, ex);
                 this.AddError(ex.Message);
-                WriteValidationMsg(((System.Web.UI.Control)(sender)).Parent.FindControl("messages") as System.Web.UI.HtmlControls.HtmlGenericControl);
+                WriteValidationMsg(((System.Web.UI.Control)(sender)).Parent.FindControl("messages") as System.Web.UI.HtmlControls.HtmlGenericControl, string.Empty);
                 AjaxControlToolkit.ModalPopupExtender approvepopup = ((System.Web.UI.Control)(sender)).Parent.FindControl("ApprovePopup") as AjaxControlToolkit.ModalPopupExtender;
                 if (approvepopup != null)
                 {
@@ -421,7 +419,7 @@ namespace Express.PR.Web
                 if (HasValidationMessages)
                 {
 
-                    WriteValidationMsg(((System.Web.UI.Control)(sender)).Parent.FindControl("messages") as System.Web.UI.HtmlControls.HtmlGenericControl);
+                    WriteValidationMsg(((System.Web.UI.Control)(sender)).Parent.FindControl("messages") as System.Web.UI.HtmlControls.HtmlGenericControl, string.Empty);
                     AjaxControlToolkit.ModalPopupExtender approvepopup = ((System.Web.UI.Control)(sender)).Parent.FindControl("ApprovePopup") as AjaxControlToolkit.ModalPopupExtender;
                     if (approvepopup != null)
                     {
@@ -478,7 +476,7 @@ namespace Express.PR.Web
                 if (ApproveSelected == false)
                 {
                     this.AddError("Please select at least one line item to be rejected.");
-                    WriteValidationMsg(((System.Web.UI.Control)(sender)).Parent.FindControl("messages") as System.Web.UI.HtmlControls.HtmlGenericControl);
+                    WriteValidationMsg(((System.Web.UI.Control)(sender)).Parent.FindControl("messages") as System.Web.UI.HtmlControls.HtmlGenericControl, string.Empty);
                     AjaxControlToolkit.ModalPopupExtender approvepopup = ((System.Web.UI.Control)(sender)).Parent.FindControl("ApprovePopup") as AjaxControlToolkit.ModalPopupExtender;
                     if (approvepopup != null)
                     {
@@ -487,7 +485,7 @@ namespace Express.PR.Web
                 }
                 else if (HasValidationMessages)
                 {
-                    WriteValidationMsg(((System.Web.UI.Control)(sender)).Parent.FindControl("messages") as System.Web.UI.HtmlControls.HtmlGenericControl);
+                    WriteValidationMsg(((System.Web.UI.Control)(sender)).Parent.FindControl("messages") as System.Web.UI.HtmlControls.HtmlGenericControl, string.Empty);
                     AjaxControlToolkit.ModalPopupExtender approvepopup = ((System.Web.UI.Control)(sender)).Parent.FindControl("ApprovePopup") as AjaxControlToolkit.ModalPopupExtender;
                     if (approvepopup != null)
                     {
@@ -510,7 +508,7 @@ namespace Express.PR.Web
                 logger.ErrorException(ex.Message, ex);
 
                 this.AddError(ex.Message);
-                WriteValidationMsg(((System.Web.UI.Control)(sender)).Parent.FindControl("messages") as System.Web.UI.HtmlControls.HtmlGenericControl);
+                WriteValidationMsg(((System.Web.UI.Control)(sender)).Parent.FindControl("messages") as System.Web.UI.HtmlControls.HtmlGenericControl, string.Empty);
                 AjaxControlToolkit.ModalPopupExtender approvepopup = ((System.Web.UI.Control)(sender)).Parent.FindControl("ApprovePopup") as AjaxControlToolkit.ModalPopupExtender;
                 if (approvepopup != null)
                 {

@@ -8,15 +8,14 @@ using System.Data;
 using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
+using CheckBox = System.Web.UI.WebControls.CheckBox;
 
 
 using Common.Utility;
 
 using Common.Web.InputControls;
 using Common.Web.Logic;
-using Express.PR.Web.InputControls;
 using Express.Common.Web.InputControls;
-using Common.Web.HtmlControls;
 using static BLayer.UserDS;
 using NLog;
 
@@ -83,7 +82,7 @@ namespace Express.PR.Web.Mobile
         {
             get
             {
-                return CurrentTabPosition != TabList.APPROVED_HISTORY && LineItemDetails[0].OverallRelease == "X";
+                return LineItemDetails[0].OverallRelease == "X";
             }
         }
         public bool SupportsRejections

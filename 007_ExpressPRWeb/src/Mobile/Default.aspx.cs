@@ -137,7 +137,7 @@ namespace Express.PR.Web.Mobile
 
             // The delegated tab may not show the user's own queue. int.MinValue is stored as the
             // queue id in that case.
-            if (this.CurrentTabPosition == TabList.Delegated && this.CurrentUserQueue == UserSession.UserDetails.UserId)
+            if (this.CurrentTabPosition == TabList.OtherQueues && this.CurrentUserQueue == UserSession.UserDetails.UserId)
             {
                 this.CurrentUserQueue = int.MinValue;
             }
@@ -146,7 +146,7 @@ namespace Express.PR.Web.Mobile
 
             // Only admins and power users on SubList see all requisitions. Everyone else falls
             // back to the current queue.
-            if (this.CurrentTabPosition == TabList.SubList && this.IsAdminOrPowerUser)
+            if (this.CurrentTabPosition == TabList.ViewAll && this.IsAdminOrPowerUser)
             {
                 CacheEngine.GetAllPurchaseReqs(out dt);
             }
@@ -181,11 +181,11 @@ namespace Express.PR.Web.Mobile
 
             switch (this.CurrentTabPosition)
             {
-                case TabList.MyList:
+                case TabList.MyQueue:
                     infotext.InnerText = UserSession.UserDetails.FirstName + ", you have " + distinctPRs.Rows.Count.ToString() + " purchase requisitions awaiting approval.";
                     break;
 
-                case TabList.Delegated:
+                case TabList.OtherQueues:
                     // This assumes the delegate is a registered user. A null row throws here.
                     BLayerCommon.UserProfile.tblUserRow drUser = BLayerCommon.LookupCache.GetRegisteredUser(this.CurrentUserQueue);
                     infotext.InnerText = drUser.FirstName + " " +
@@ -194,7 +194,7 @@ namespace Express.PR.Web.Mobile
                                           drUser.LastName) + " has " + distinctPRs.Rows.Count.ToString() + " purchase requisitions awaiting approval.";
                     break;
 
-                case TabList.SubList:
+                case TabList.ViewAll:
                     infotext.InnerText = "There are " + distinctPRs.Rows.Count.ToString() + " purchase requisitions awaiting approval in " + ApplicationName + ".";
                     break;
 
@@ -217,7 +217,7 @@ namespace Express.PR.Web.Mobile
 
             // "Req No" is shown only when the row is not an overall release outside AdminAll and
             // the requisition has fewer than two lines in Data.
-            if (!(CurrentTabPosition != TabList.AdminAll && drv["OverallRelease"].ToString() == "X"))
+            if (!(CurrentTabPosition != TabList.ViewAll && drv["OverallRelease"].ToString() == "X"))
             {
                 if (Data.Select("PRNumber='" + drv["PRNumber"] + "'").GetLongLength(0) < 2)
                 {

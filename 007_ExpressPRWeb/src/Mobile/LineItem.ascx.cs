@@ -7,7 +7,6 @@ using Express.Common.Web.Helper;
 using System.Data;
 using static BLayer.UserDS;
 using BLayerCommon;
-using Common.Web.HtmlControls;
 using Common.Web.InputControls;
 using Common.Web.Logic;
 using Express.Common.Web.InputControls;

@@ -8,7 +8,6 @@ using Common.Utility;
 
 using Common.Web.InputControls;
 using Common.Web.Logic;
-using Express.PR.Web.InputControls;
 using BLayer;
 using static BLayer.UserDS;
 using NLog;

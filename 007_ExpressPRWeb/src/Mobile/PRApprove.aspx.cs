@@ -9,6 +9,7 @@ using BLayerCommon;
 using System.Data.SqlClient;
 using System.Web.UI;
 using System.Web.UI.WebControls;
+using CheckBox = System.Web.UI.WebControls.CheckBox;
 using System.Web.UI.HtmlControls;
 using ReleaseLine;
 using System.Web.Configuration;
@@ -87,7 +88,7 @@ namespace Express.PR.Web.Mobile
             {
                 // The AdminAll tab never uses overall release, even when the row carries the "X"
                 // flag.
-                if (CurrentTabPosition == TabList.AdminAll)
+                if (CurrentTabPosition == TabList.ViewAll)
                 {
                     return false;
                 }
