@@ -10,6 +10,7 @@ set -euo pipefail
 cd "$(dirname "$0")"
 PORT=${PORT:-80} FCGI_PORT=${FCGI_PORT:-9000}
 APPS=( # one line per application: virtual path and site folder
+  /invoice:005_EvdaTor/bin/site
   /po:006_ExpressPOWeb/bin/site
   /pr:007_ExpressPRWeb/bin/site
   /se:008_ExpressSEWeb/bin/site

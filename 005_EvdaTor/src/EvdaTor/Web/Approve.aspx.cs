@@ -264,13 +264,13 @@ namespace EvdaTor.Web
                 foreach (UserNotified userNotified in this.InvoiceDetails.Invoice.UserNotifiedList)
                 {
                     if (userNotified.NotifyTypeEvent == UserNotified.NotifyType.LiaseWith && 
-                        userNotified.UserName == UserSession.UserDetails.UserName && 
+                        userNotified.UserName == UserSession.UserDetails.SAPUserName && 
 						this.InvoiceDetails.Invoice.InvoicePOHasApprover)
                     {
                         forwarded = false;
                     }
                     else if (userNotified.NotifyTypeEvent != UserNotified.NotifyType.LiaseWith && 
-                        userNotified.UserName == UserSession.UserDetails.UserName)
+                        userNotified.UserName == UserSession.UserDetails.SAPUserName)
                     {
                         return true;
                     }

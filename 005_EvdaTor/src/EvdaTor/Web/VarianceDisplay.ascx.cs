@@ -92,7 +92,7 @@ namespace EvdaTor.Web
                     {
                         // The invoice creator loses the default right to release only when the
                         // purchase order has its own approver.
-                        if (notify.UserName == UserSession.UserDetails.UserName && Profile.Invoice.InvoicePOHasApprover)
+                        if (notify.UserName == UserSession.UserDetails.SAPUserName && Profile.Invoice.InvoicePOHasApprover)
                         {
                             isDefaultApprover = false;
                         }
@@ -101,7 +101,7 @@ namespace EvdaTor.Web
                     {
                         // Any notification entry other than creator that names the current user
                         // grants release at once, even if a creator entry cleared the default.
-                        if (notify.UserName == UserSession.UserDetails.UserName)
+                        if (notify.UserName == UserSession.UserDetails.SAPUserName)
                         {
                             return true;
                         }

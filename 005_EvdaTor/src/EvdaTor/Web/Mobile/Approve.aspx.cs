@@ -249,13 +249,13 @@ namespace EvdaTor.Web.Mobile
 				foreach (UserNotified userNotified in InvoiceDetails.Invoice.UserNotifiedList)
                 {
 					if (userNotified.NotifyTypeEvent == UserNotified.NotifyType.LiaseWith &&
-						userNotified.UserName == UserSession.UserDetails.UserName && 
+						userNotified.UserName == UserSession.UserDetails.SAPUserName && 
 						InvoiceDetails.Invoice.InvoicePOHasApprover)
 					{
 						forwarded = false;
 					}
 					else if (userNotified.NotifyTypeEvent != UserNotified.NotifyType.LiaseWith && 
-							userNotified.UserName == UserSession.UserDetails.UserName)
+							userNotified.UserName == UserSession.UserDetails.SAPUserName)
                     {
                         return true;
                     }

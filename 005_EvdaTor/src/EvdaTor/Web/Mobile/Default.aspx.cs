@@ -11,7 +11,7 @@ using Express.Common.Web.Helper;
 using Express.Common.Web.InputControls;
 using Common.Web.Logic;
 using BLayer;
-using Express.Common.Web.Pager;
+using BLayerCommon;
 
 
 namespace EvdaTor.Web.Mobile

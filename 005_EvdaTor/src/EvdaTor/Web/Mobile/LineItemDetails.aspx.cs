@@ -11,7 +11,6 @@ using Express.Common.Web.Helper;
 using Common.Web.InputControls;
 using SapConnector;
 using EvdaTor.SAPConnector;
-using Express.Common.Web.Validate;
 using Common.Utility;
 using BLayerCommon;
 using Express.Common.Web.InputControls;
@@ -182,15 +181,15 @@ namespace EvdaTor.Web.Mobile
                         out messages, IsSSOEnabledMobile ? UserSession.UserDetails.SAPUserName : UserSession.UserDetails.SAPUserName, 
                         IsSSOEnabledMobile ? txtWinPassword.Text : txtPassword.Text, UserSession.UserDetails, this.MobileAuthenticationMethod, Request, CacheEngineBase.Channel.Mobile, txtComments.Text);
 
-                    // InvoiceBlocked is treated as the whole invoice being released and shown as
-                    // Approved. Any other result that is not Error means only this item was
+                    // SuccessProcess is the whole invoice being released and shown as
+                    // Approved. Any other result that is not an error (InvoiceBlocked) means only this item was
                     // released.
-                    if (appResult == CacheEngine.ReleaseItemStatus.Error)
+                    if (appResult == CacheEngine.ReleaseItemStatus.Error || appResult == CacheEngine.ReleaseItemStatus.ValidationErrors)
                     {
                         this.ValidationMessages = messages;
                         Status = (int)ScreenStatus.Error;
                     }
-                    else if (appResult == CacheEngine.ReleaseItemStatus.InvoiceBlocked)
+                    else if (appResult == CacheEngine.ReleaseItemStatus.SuccessProcess)
                     {
                         Status = (int)ScreenStatus.Approved;
                     }
@@ -299,11 +298,11 @@ namespace EvdaTor.Web.Mobile
                 foreach (UserNotified user in this.InvoiceDetails.Invoice.UserNotifiedList)
                 {
                     if (user.NotifyTypeEvent == UserNotified.NotifyType.Approver &&
-                        user.UserName == UserSession.UserDetails.UserName &&
+                        user.UserName == UserSession.UserDetails.SAPUserName &&
                         this.InvoiceDetails.Invoice.InvoicePOHasApprover)
                         allow = false;
                     else if (user.NotifyTypeEvent != UserNotified.NotifyType.Approver &&
-                        user.UserName == UserSession.UserDetails.UserName)
+                        user.UserName == UserSession.UserDetails.SAPUserName)
                         return true;
                 }
                 return allow;
