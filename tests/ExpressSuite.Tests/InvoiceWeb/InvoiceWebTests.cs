@@ -17,17 +17,6 @@ namespace ExpressSuite.Tests.InvoiceWeb
         private static readonly Uri Root = new Uri(Browser.Root, "../invoice/");
         private const string Invoice = "51056000012026"; // blocked in the SAP stand-in (RBKP), item 000001 on PO 4500000001
 
-        private static string Soap(string method, string parameters = "")
-        {
-            using (var client = new WebClient())
-            {
-                client.Headers["Content-Type"] = "text/xml; charset=utf-8";
-                client.Headers["SOAPAction"] = "\"http://tempuri.org/" + method + "\"";
-                string reply = client.UploadString(new Uri(Root, "Resources/Services.asmx"), "<?xml version=\"1.0\" encoding=\"utf-8\"?><soap:Envelope xmlns:soap=\"http://schemas.xmlsoap.org/soap/envelope/\"><soap:Body><"
-                    + method + " xmlns=\"http://tempuri.org/\">" + parameters + "</" + method + "></soap:Body></soap:Envelope>");
-                return Regex.Match(reply, "<" + method + "Result>([^<]*)<").Groups[1].Value;
-            }
-        }
 
         [Fact]
         public void EveryPageCompilesAndTheLicenceCheckSendsTheAdministratorToTheLicencePage()
@@ -46,12 +35,9 @@ namespace ExpressSuite.Tests.InvoiceWeb
         public void ServicesNamesTheApplicationAndItsPeriodicRefreshFillsTheInvoiceCache()
         {
             new Browser().Get(new Uri(Root, "Resources/DummyPage.aspx?1=1").ToString()); // the site learns its address from a request
-            Assert.Equal("ExpressRelease", Soap("ApplicationName"));
+            Assert.Equal("ExpressRelease", Browser.Soap("ApplicationName", "", Root));
             object before = Browser.Sql("SELECT COALESCE(MAX(LogId), 0) FROM tblLog");
-            string result = null;
-            for (int i = 0; i < 60 && result != "true"; i++, Thread.Sleep(500)) // false while a refresh is already running
-                result = Soap("PeriodicRefresh", "<cacheAlreadyRunning>false</cacheAlreadyRunning>");
-            Assert.Equal("true", result);
+            Assert.Equal("true", Browser.Refresh(Root));
             Assert.Equal("3 blocked invoices await release.", Browser.Sql("SELECT Message FROM tblLog WHERE LogId > @p0 AND Message LIKE '% blocked invoices await release.' ORDER BY LogId DESC", before));
         }
     }

@@ -16,17 +16,6 @@ namespace ExpressSuite.Tests.PRWeb
     {
         private static readonly Uri Root = new Uri(Browser.Root, "../pr/");
 
-        private static string Soap(string method, string parameters = "")
-        {
-            using (var client = new WebClient())
-            {
-                client.Headers["Content-Type"] = "text/xml; charset=utf-8";
-                client.Headers["SOAPAction"] = "\"http://tempuri.org/" + method + "\"";
-                string reply = client.UploadString(new Uri(Root, "Resources/Services.asmx"), "<?xml version=\"1.0\" encoding=\"utf-8\"?><soap:Envelope xmlns:soap=\"http://schemas.xmlsoap.org/soap/envelope/\"><soap:Body><"
-                    + method + " xmlns=\"http://tempuri.org/\">" + parameters + "</" + method + "></soap:Body></soap:Envelope>");
-                return Regex.Match(reply, "<" + method + "Result>([^<]*)<").Groups[1].Value;
-            }
-        }
 
         [Fact]
         public void EveryPageCompilesAndTheLicenceCheckSendsTheAdministratorToTheLicencePage()
@@ -45,7 +34,7 @@ namespace ExpressSuite.Tests.PRWeb
         public void ServicesNamesTheApplicationAndItsPeriodicRefreshRunsTheRequisitionEngine()
         {
             new Browser().Get(new Uri(Root, "Resources/DummyPage.aspx?1=1").ToString()); // the site learns its address from a request
-            Assert.Equal("ExpressPR", Soap("ApplicationName"));
+            Assert.Equal("ExpressPR", Browser.Soap("ApplicationName", "", Root));
 
             // A registered approver with a filter on release code R1 of group PR, which requisition 0010000002 awaits.
             string name = "p" + Guid.NewGuid().ToString("N").Substring(0, 8);
@@ -56,15 +45,12 @@ namespace ExpressSuite.Tests.PRWeb
             {
                 Browser.Sql("INSERT INTO tblUserFilter (UserId, ReleaseCode, ReleaseGroup, FilterRangeId) VALUES (@p0, 'R1', 'PR', 0)", userId);
                 object before = Browser.Sql("SELECT COALESCE(MAX(LogId), 0) FROM tblLog");
-                string result = null;
-                for (int i = 0; i < 60 && result != "true"; i++, Thread.Sleep(500)) // false while a refresh is already running
-                    result = Soap("PeriodicRefresh", "<cacheAlreadyRunning>false</cacheAlreadyRunning>");
-                Assert.Equal("true", result);
+                Assert.Equal("true", Browser.Refresh(Root));
                 // The requisition engine's run ended (the PO engine logs another line) and logged no error under its LogGuid.
                 object run = Browser.Sql("SELECT MAX(LogGuid) FROM tblLog WHERE LogId > @p0 AND Message = 'Purchase Requisition cache call to SAP ended'", before);
                 Assert.IsType<string>(run);
                 Assert.Equal(0, Convert.ToInt32(Browser.Sql("SELECT COUNT(*) FROM tblLog WHERE LogGuid = @p0 AND LogLevel IN ('Error', 'Fatal')", run)));
-                Assert.Contains(Soap("RefreshUserFilters", "<userId>" + userId + "</userId>"), new[] { "true", "false" });
+                Assert.Contains(Browser.Soap("RefreshUserFilters", "<userId>" + userId + "</userId>", Root), new[] { "true", "false" });
             }
             finally
             {

@@ -20,25 +20,11 @@ namespace ExpressSuite.Tests.SEWeb
         private static Browser LogIn(string page) => new Browser().Get("../se/Resources/LoginPage.aspx?ReturnUrl=" + Uri.EscapeDataString(Se.AbsolutePath + page))
             .Post("btnLogin", "txtUsername", "APPROVER1", "txtPassword", "approve1");
 
-        private static string Soap(string method, string parameters = "")
-        {
-            using (var client = new WebClient())
-            {
-                client.Headers["Content-Type"] = "text/xml; charset=utf-8";
-                client.Headers["SOAPAction"] = "\"http://tempuri.org/" + method + "\"";
-                string reply = client.UploadString(new Uri(Se, "Resources/Services.asmx"), "<?xml version=\"1.0\" encoding=\"utf-8\"?><soap:Envelope xmlns:soap=\"http://schemas.xmlsoap.org/soap/envelope/\"><soap:Body><"
-                    + method + " xmlns=\"http://tempuri.org/\">" + parameters + "</" + method + "></soap:Body></soap:Envelope>");
-                return Regex.Match(reply, "<" + method + "Result>([^<]*)<").Groups[1].Value;
-            }
-        }
 
         /// <summary>Runs the refresh (retried while one is already running) and returns what the SE engine logged of its cache.</summary>
         private static string Refresh()
         {
-            string result = null;
-            for (int i = 0; i < 60 && result != "true"; i++, Thread.Sleep(500))
-                result = Soap("PeriodicRefresh", "<cacheAlreadyRunning>false</cacheAlreadyRunning>");
-            Assert.Equal("true", result);
+            Assert.Equal("true", Browser.Refresh(Se));
             return (string)Browser.Sql("SELECT Message FROM tblLog WHERE Message LIKE '% service entry sheets await release.' ORDER BY LogId DESC");
         }
 
@@ -60,7 +46,7 @@ namespace ExpressSuite.Tests.SEWeb
         [Fact]
         public void ServicesNamesTheSiteAndThePeriodicRefreshFillsTheSeCacheFromTheUsersFilters()
         {
-            Assert.Equal("ExpressServiceEntry", Soap("ApplicationName"));
+            Assert.Equal("ExpressServiceEntry", Browser.Soap("ApplicationName", "", Se));
             new Browser().Get("../se/Resources/LoginPage.aspx"); // a first page names the site's URL, through which the engine asks the site's name
 
             // A registered approver with a filter on release code S1 of group SE, as My Settings and Filters store them.

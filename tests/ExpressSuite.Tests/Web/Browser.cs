@@ -132,13 +132,13 @@ namespace ExpressSuite.Tests.Web
         }
 
         /// <summary>Calls a method of the site's Resources/Services.asmx (SOAP 1.1) as ServiceHelper does and returns the text of its result.</summary>
-        public static string Soap(string method, string parameters = "")
+        public static string Soap(string method, string parameters = "", Uri site = null)
         {
             using (var client = new WebClient())
             {
                 client.Headers["Content-Type"] = "text/xml; charset=utf-8";
                 client.Headers["SOAPAction"] = "\"http://tempuri.org/" + method + "\"";
-                string reply = client.UploadString(new Uri(Root, "Resources/Services.asmx"), "<?xml version=\"1.0\" encoding=\"utf-8\"?><soap:Envelope xmlns:soap=\"http://schemas.xmlsoap.org/soap/envelope/\"><soap:Body><"
+                string reply = client.UploadString(new Uri(site ?? Root, "Resources/Services.asmx"), "<?xml version=\"1.0\" encoding=\"utf-8\"?><soap:Envelope xmlns:soap=\"http://schemas.xmlsoap.org/soap/envelope/\"><soap:Body><"
                     + method + " xmlns=\"http://tempuri.org/\">" + parameters + "</" + method + "></soap:Body></soap:Envelope>");
                 return Regex.Match(reply, "<" + method + "Result>([^<]*)<").Groups[1].Value;
             }
@@ -148,12 +148,12 @@ namespace ExpressSuite.Tests.Web
         /// Runs the site's cache refresh (the PO cache and the lookup caches) as HttpMod's keep-alive does,
         /// after the keep-alive page (a page request sets the URL ServiceHelper calls); "true" once it ran.
         /// </summary>
-        public static string Refresh()
+        public static string Refresh(Uri site = null)
         {
-            new Browser().Get("Resources/DummyPage.aspx");
+            new Browser().Get(new Uri(site ?? Root, "Resources/DummyPage.aspx").ToString());
             string result = null;
             for (int i = 0; i < 60 && result != "true"; i++, System.Threading.Thread.Sleep(500)) // "false" while a refresh is already running
-                result = Soap("PeriodicRefresh", "<cacheAlreadyRunning>false</cacheAlreadyRunning>");
+                result = Soap("PeriodicRefresh", "<cacheAlreadyRunning>false</cacheAlreadyRunning>", site);
             return result;
         }
     }
