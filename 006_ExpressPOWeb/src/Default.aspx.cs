@@ -126,7 +126,6 @@ namespace Express.PO.Web
                                     infotext.InnerText = string.Format(
                                         ExpressPO.Has1PurchaseOrdersAwaitingApproval,
                                         cboDelegateList.SelectedItem.Text,
-                                        "",
                                         Data.Rows.Count
                                         );
                                 }
@@ -342,14 +341,13 @@ namespace Express.PO.Web
 
         protected void btnNotify_Click(object sender, EventArgs e)
         {
-            Button btn = sender as Button;
+            Control btn = (Control)sender;
             Repeater repeater = btn.Parent.FindControl("rptPO") as Repeater;
             List<string> selectedItems = new List<string>();
-            // The loop reads chkApprove as a WebControls CheckBox, while btnApprove_Click reads it
-            // as an HtmlInputCheckBox. Both casts must match the markup.
+            // chkApprove is an HtmlInputCheckBox in the markup, as btnApprove_Click reads it.
             foreach (RepeaterItem item in rptPO.Items)
             {
-                CheckBox chk = (CheckBox)item.FindControl("chkApprove");
+                HtmlInputCheckBox chk = (HtmlInputCheckBox)item.FindControl("chkApprove");
                 Label lbl = (Label)item.FindControl("lblPONumber");
                 if (chk.Checked)
                 {
@@ -451,7 +449,7 @@ namespace Express.PO.Web
                      txtComments.Text,
                      0,
                      this.IsAdminOrPowerUser,
-                     out messageList);
+                     ref messageList);
 
                 List<ValidationMsg> summaryMessage = new List<ValidationMsg>();
                 if (approved)

@@ -65,12 +65,12 @@ namespace Express.PO.Web
             {
                 this.HeaderRow = header;
                 this.POFound = true;
-                lblCreatedBy.Text = header.CreatedBy + this.F4GetLookupDesc("USER", header.CreatedBy);
+                lblCreatedBy.Text = header.CreatedBy + this.F4GetLookupDesc("USER", header.CreatedBy, F4LayoutFormat.Bracketed);
                 lblCreatedOn.Text = string.Format("{0:d}", header.CreatedOn);
-                lblCurrency.Text = header.Currency + this.F4GetLookupDesc("CURRENCY", header.Currency);
-                lblDocType.Text = header.DocType + this.F4GetLookupDesc("DOC_TYPE", header.DocType);
-                lblPurchaseGrp.Text = header.PurchaseGrp + this.F4GetLookupDesc("PUR_GROUP", header.PurchaseGrp);
-                lblPurchaseOrg.Text = header.PurchaseOrg + this.F4GetLookupDesc("PURCH_ORG", header.PurchaseOrg);
+                lblCurrency.Text = header.Currency + this.F4GetLookupDesc("CURRENCY", header.Currency, F4LayoutFormat.Bracketed);
+                lblDocType.Text = header.DocType + this.F4GetLookupDesc("DOC_TYPE", header.DocType, F4LayoutFormat.Bracketed);
+                lblPurchaseGrp.Text = header.PurchaseGrp + this.F4GetLookupDesc("PUR_GROUP", header.PurchaseGrp, F4LayoutFormat.Bracketed);
+                lblPurchaseOrg.Text = header.PurchaseOrg + this.F4GetLookupDesc("PURCH_ORG", header.PurchaseOrg, F4LayoutFormat.Bracketed);
                 lblVendorName.InnerText = header.VendorName + " (" + SAPHelper.RemoveConversionExit(header.VendorId) + ")";
 
                 lblName.Text = header.AddressName1;
@@ -293,7 +293,7 @@ namespace Express.PO.Web
                 }
                 
                 List<ValidationMsg> msgs = new List<ValidationMsg>();
-                if (!new CacheEngine().CancelApproval(PONumber, this.HeaderRow, out msgs, 
+                if (!new CacheEngine().CancelApproval(PONumber, this.HeaderRow, ref msgs, 
                     IsSSOEnabledWeb ? UserSession.UserDetails.UserName : UserSession.UserDetails.SAPUserName,
                     IsSSOEnabledWeb ? txtWinPasswordStd.Text : txtPasswordStd.Text,
                     UserSession.UserDetails.FirstName,

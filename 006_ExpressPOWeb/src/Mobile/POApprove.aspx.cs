@@ -350,10 +350,10 @@ namespace Express.PO.Web.Mobile
                 Response.Cookies.Add(userCookie);
 
                 //create a blank return table
-                BAPIRETURNTable returnTable = new BAPIRETURNTable();                
+                ReleasePO.BAPIRETURNTable returnTable = new ReleasePO.BAPIRETURNTable();                
                 
                 //Approve
-                if (!new CacheEngine().ApprovePurchaseOrder(this.PONumber, out returnTable,
+                if (!new CacheEngine().ApprovePurchaseOrder(this.PONumber, ref returnTable,
                     IsSSOEnabledMobile ? UserSession.UserDetails.UserName : this.txtUserName.Text,
                     IsSSOEnabledMobile ? this.txtWinPassword.Text : this.txtPassword.Text,
                     UserSession.UserDetails.FirstName, UserSession.UserDetails.LastName,
@@ -361,7 +361,7 @@ namespace Express.PO.Web.Mobile
                     CacheEngineBase.Channel.Mobile, this.txtComments.Text, IsAdminOrPowerUser, releaseCodes))
                 {
                     //populate the validation messages
-                    foreach (BAPIRETURN apiReturn in returnTable)
+                    foreach (ReleasePO.BAPIRETURN apiReturn in returnTable)
                     {
                         this.AddError((!string.IsNullOrEmpty(apiReturn.Code) ? "(" + apiReturn.Code+ ") " : string.Empty) + apiReturn.Message);
                     }
@@ -465,7 +465,7 @@ namespace Express.PO.Web.Mobile
                 List<ValidationMsg> validationMsgList = new List<ValidationMsg>();
 
                 //Cancel the approval
-                if (!new CacheEngine().CancelApproval(this.PONumber, this.HeaderRecord, out validationMsgList, 
+                if (!new CacheEngine().CancelApproval(this.PONumber, this.HeaderRecord, ref validationMsgList, 
                     IsSSOEnabledWeb ? UserSession.UserDetails.UserName : UserSession.UserDetails.SAPUserName, 
                     IsSSOEnabledWeb ? this.txtWinPasswordStd.Text : this.txtPasswordStd.Text, 
                     UserSession.UserDetails.FirstName, UserSession.UserDetails.LastName, 

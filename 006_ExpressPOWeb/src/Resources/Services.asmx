@@ -1,1 +1,1 @@
-<%@ WebService Language="C#" Class="Express.PO.Web.Resources.Services" %>
+<%@ WebService Language="C#" Class="Express.PO.Web.Services" %>

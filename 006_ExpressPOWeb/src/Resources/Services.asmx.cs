@@ -2,7 +2,7 @@ using System;
 using System.Web.Services;
 using BLayer;
 
-namespace Express.PO.Web.Resources
+namespace Express.PO.Web
 {
     /// <summary>
     /// The site's own service, which ServiceHelper (BLayerCommon) calls: the name of the application and
