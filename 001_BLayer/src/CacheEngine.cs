@@ -128,14 +128,15 @@ namespace BLayer
 			try
 			{
 				logger.Debug("Start - load release groups (if required).");
-				LookupCacheReleaseCodes.LoadReleaseCodes(ServiceHelper.ApplicationName());
+				string application = ServiceHelper.ApplicationName();
+				LookupCacheReleaseCodes.LoadReleaseCodes(application);
 				logger.Debug("End - load release groups (if required).");
 
 				logger.Debug("Start - load lookup cache (if required).");
                 LookupCache.LoadAllLookupCaches(LookupFields);
 				logger.Debug("End - load lookup cache (if required).");
 				// The service entry site runs the entry-sheet engine (CacheEngine.ServiceEntry.cs).
-				if (ServiceHelper.ApplicationName() == "ExpressServiceEntry") return RefreshEntrySheets();
+				if (application == "ExpressServiceEntry") return RefreshEntrySheets();
 				
 				// Reset the toggle - all cached data will be set to Not Found until all checks are done again
 				FoundToggle = !FoundToggle;
@@ -150,9 +151,9 @@ namespace BLayer
 				// Load user data to see if a re-load is required
 				bool UserChange = LoadUserData();
 				// The purchase requisition site runs the requisition engine (CacheEngine.PurchaseRequisition.cs).
-				if (ServiceHelper.ApplicationName() == "ExpressPR") return RefreshPurchaseReqs();
+				if (application == "ExpressPR") return RefreshPurchaseReqs();
 				// The invoice site runs the blocked invoice engine (CacheEngine.Invoice.cs).
-				if (ServiceHelper.ApplicationName() == "ExpressRelease") return RefreshBlockedInvoices();
+				if (application == "ExpressRelease") return RefreshBlockedInvoices();
 
 				// Should PO details be force loaded
 				bool ForceDetailsLoad = false;
