@@ -85,6 +85,18 @@ namespace BLayer
             get { return entrysheet_Header_Text; }
             set { entrysheet_Header_Text = value; }
         }
+        /// <summary>
+        /// Joins the header text lines with id 0001, each followed by a newline. HeaderNote does the
+        /// same for id 0002.
+        /// </summary>
+        public string HeaderText
+        {
+            get { return JoinHeaderText("0001"); }
+        }
+        public string HeaderNote
+        {
+            get { return JoinHeaderText("0002"); }
+        }
         public BAPIESSR Entrysheet_Header
         {
             get { return entrysheet_Header; }
@@ -165,6 +177,18 @@ namespace BLayer
         }
         #endregion
         #region Private Methods
+        private string JoinHeaderText(string textId)
+        {
+            string text = string.Empty;
+            foreach (BAPIESSRTX line in Entrysheet_Header_Text)
+            {
+                if (line.Text_Id == textId)
+                {
+                    text = text + line.Text_Line + "\n";
+                }
+            }
+            return text;
+        }
         /// <summary>
         /// The list is not cleared on this path, so results build up across repeated recalculations
         /// and rely on the key check to avoid duplicates.

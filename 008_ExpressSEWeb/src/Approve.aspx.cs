@@ -49,6 +49,8 @@ namespace Express.SE.Web
             EntrySheetDetails = entrySheet;
             PODetailsInfo = poDetails;
             EntrySheetFound = true;
+            lblHeaderText.Text = EntrySheetDetails.HeaderText;
+            lblHeaderNotes.Text = EntrySheetDetails.HeaderNote;
 
             rptLineItems.DataSource = EntrySheetDetails.Items;
             rptLineItems.DataBind();
