@@ -4,13 +4,18 @@ namespace BLayer
     public static class CacheData
     {
         /// <summary>
-        /// The sheet's account assignment of the service package pckgNo; a new empty record when there
-        /// is none, as PurchaseOrderInfo.GetAccountAssignmentRecord does.
+        /// The sheet's account assignment that the service line is charged to (its first link in
+        /// Entrysheet_Srv_Accass_Values); a new empty record when there is none, as
+        /// PurchaseOrderInfo.GetAccountAssignmentRecord does.
         /// </summary>
-        public static GetDetails.BAPIESKN GetAccountAssignmentRecord(EntrySheet entrySheet, string pckgNo)
+        public static GetDetails.BAPIESKN GetAccountAssignmentRecord(EntrySheet entrySheet, GetDetails.BAPIESLL serviceItem)
         {
-            int index = entrySheet.Entrysheet_Account_Assignment.FindBy("Pckg_No", pckgNo);
-            return index > -1 ? entrySheet.Entrysheet_Account_Assignment[index] : new GetDetails.BAPIESKN();
+            foreach (GetDetails.BAPIESKL link in entrySheet.Entrysheet_Srv_Accass_Values)
+                if (link.Pckg_No == serviceItem.Pckg_No && link.Line_No == serviceItem.Line_No)
+                    foreach (GetDetails.BAPIESKN accountAssignment in entrySheet.Entrysheet_Account_Assignment)
+                        if (accountAssignment.Pckg_No == link.Pckg_No && accountAssignment.Serial_No == link.Serial_No)
+                            return accountAssignment;
+            return new GetDetails.BAPIESKN();
         }
 
         /// <summary>

@@ -22,7 +22,7 @@ namespace Express.SE.Web
         { 
 
             ServiceItem = serviceItem;
-            AccountAssignment = CacheData.GetAccountAssignmentRecord(entrySheet, serviceItem.Pckg_No); 
+            AccountAssignment = CacheData.GetAccountAssignmentRecord(entrySheet, serviceItem); 
         }
 
         public GetDetails.BAPIESLL ServiceItem

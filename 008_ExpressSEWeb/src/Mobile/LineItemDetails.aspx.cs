@@ -59,8 +59,8 @@ namespace Express.SE.Web.Mobile
                 return;
             }
 
-            // The account assignment is looked up by the service's package number.
-            AccountAssignment = CacheData.GetAccountAssignmentRecord(entrySheet, ServiceItem.Pckg_No);
+            // The account assignment is the one the service line is charged to.
+            AccountAssignment = CacheData.GetAccountAssignmentRecord(entrySheet, ServiceItem);
 
             this.EntrySheetDetails = entrySheet;
             EntrySheetFound = true;

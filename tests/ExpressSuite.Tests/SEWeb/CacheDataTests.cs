@@ -9,14 +9,32 @@ namespace ExpressSuite.Tests.SEWeb
     [Collection(SmtpSink.Collection)]
     public class CacheDataTests : IClassFixture<ServiceEntryFixture>
     {
-        [Fact]
-        public void AccountAssignmentIsTheServicePackagesOrAnEmptyRecord()
+        private static EntrySheet Profile(string entrySheetId)
         {
             EntrySheet entrySheet;
             PODetails poDetails;
-            Assert.True(CacheEngine.GetEntrySheetProfile("1000000001", out entrySheet, out poDetails));
-            Assert.Equal("0000004120", CacheData.GetAccountAssignmentRecord(entrySheet, entrySheet.Items.First().Pckg_No).Costcenter);
-            Assert.Null(CacheData.GetAccountAssignmentRecord(entrySheet, "0000099999").Costcenter);
+            Assert.True(CacheEngine.GetEntrySheetProfile(entrySheetId, out entrySheet, out poDetails));
+            return entrySheet;
+        }
+
+        [Fact]
+        public void AccountAssignmentIsTheOneEachLineIsChargedToOrAnEmptyRecord()
+        {
+            // 1000000001: line 1 is charged to assignment 01 (G/L 400000, cost centre 4120), line 2 to 02 (476000, 4110).
+            EntrySheet entrySheet = Profile("1000000001");
+            Assert.Equal(new[] { "400000/0000004120", "476000/0000004110" }, entrySheet.Items.Select(line =>
+                CacheData.GetAccountAssignmentRecord(entrySheet, line)).Select(a => a.Gl_Account + "/" + a.Costcenter));
+            Assert.Null(CacheData.GetAccountAssignmentRecord(entrySheet, new GetDetails.BAPIESLL { Pckg_No = "0000099999", Line_No = "0000000001" }).Costcenter);
+        }
+
+        [Fact]
+        public void HeaderTextAndNoteAreTheSheetsTextLinesThatApproveShows()
+        {
+            EntrySheet entrySheet = Profile("1000000002");
+            Assert.Equal("Weekly check of the server room.\n", entrySheet.HeaderText);
+            Assert.Equal("Access badges are collected at reception.\n", entrySheet.HeaderNote);
+            Assert.Equal("Maintenance as agreed in the service contract.\n", Profile("1000000001").HeaderText);
+            Assert.Equal(string.Empty, Profile("1000000001").HeaderNote);
         }
 
         [Fact]
