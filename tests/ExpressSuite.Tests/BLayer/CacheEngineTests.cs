@@ -6,6 +6,7 @@ using BLayer;
 using BLayerCommon;
 using BLayerCommon.LogDSTableAdapters;
 using Common.Utility;
+using ExpressSuite.Tests.SapJobs;
 using Xunit;
 using Channel = BLayerCommon.CacheEngineBase.Channel;
 using AuthMethod = BLayerCommon.SAPSettings.AuthMethod;
@@ -99,8 +100,9 @@ namespace ExpressSuite.Tests.BLayer
                 UserDS.HeaderDataTable all;
                 CacheEngine.GetAllPurchaseOrders(out all, out items);
                 Assert.Equal(1430m, all.FindByPONumber("4500000003").TargetVal);
-                // Not assigned and no administrator: refused.
-                Assert.False(new CacheEngine().GetPurchaseOrder("4500000003", fixture.Approver1.UserId, false, out header, out items, out assignedTo, false));
+                // Not assigned and no administrator: refused, unless AdminsCanViewAllPOs (seeded on) lets every user view it.
+                using (new Setting("AdminsCanViewAllPOs", false))
+                    Assert.False(new CacheEngine().GetPurchaseOrder("4500000003", fixture.Approver1.UserId, false, out header, out items, out assignedTo, false));
             }
             finally
             {

@@ -15,7 +15,7 @@
         <tr><th>PO number</th><th>Vendor</th><th>Created by</th><th>Created on</th><th>Value</th></tr>
         <xsl:for-each select="PO">
           <tr>
-            <td><a href="{/Msg/SystemInfo/URL}POApprove.aspx?PONumber={PONumber}"><xsl:value-of select="PONumber"/></a></td>
+            <td><a><xsl:attribute name="href"><xsl:value-of select="/Msg/SystemInfo/URL"/>POApprove.aspx?PONumber=<xsl:value-of select="PONumber"/><xsl:if test="/Msg/MsgType = 4">&amp;Fwd=1</xsl:if></xsl:attribute><xsl:value-of select="PONumber"/></a></td>
             <td><xsl:value-of select="VendorName"/>&#160;<xsl:value-of select="VendorId"/></td>
             <td><xsl:value-of select="CreatedBy"/></td>
             <td><xsl:value-of select="CreatedOn"/></td>
