@@ -12,6 +12,7 @@ INSERT INTO tblSystemSetting (SettingKey, SettingValue) VALUES ('SupportDelegati
 INSERT INTO tblSystemSetting (SettingKey, SettingValue) VALUES ('ProcStatRejectedCode', '08');
 INSERT INTO tblSystemSetting (SettingKey, SettingValue) VALUES ('ReleaseStatusPORejected', '08');
 INSERT INTO tblSystemSetting (SettingKey, SettingValue) VALUES ('AdminsCanViewAllPOs', 'True');
+INSERT INTO tblSystemSetting (SettingKey, SettingValue) VALUES ('PeriodicEmailPORecordLimit', '50');
 INSERT INTO tblReleaseIndicator (ReleaseInd) VALUES ('R');
 INSERT INTO tblUser (UserName, FirstName, LastName, EmailAddress, SAPUserName, RoleId, IsRegistered, AccountStatus, PwdFailedCount, NotificationsFrom, NotificationsTo, SummaryFrequencyId, SuppressNotifications, TimeZone)
   VALUES ('APPROVER1', 'Anna', 'Meyer', 'anna.meyer@example.test', 'APPROVER1', 2, 1, 0, 0, '2000-01-01 01:00:00.000', '2000-01-01 23:59:00.000', 4, 0, 'UTC');

@@ -8,6 +8,7 @@ using System.Text.RegularExpressions;
 using System.Web;
 using BLayer;
 using BLayerCommon;
+using BLayerCommon.UserProfileTableAdapters;
 using Common.Utility;
 using ExpressSuite.Tests.BLayer;
 using Xunit;
@@ -16,11 +17,23 @@ namespace ExpressSuite.Tests.POWeb
 {
     /// <summary>The PO mails (Summary.xslt) and what their links open, through the calls POApprove.aspx.cs makes, on the seed's settings.</summary>
     [Collection(SmtpSink.Collection)]
-    public class POMailTests : IClassFixture<BLayerFixture>
+    public class POMailTests : IClassFixture<POMailTests.Fixture>
     {
-        private readonly BLayerFixture fixture;
+        /// <summary>The PO engine's fixture and one more approver of code P1 (SAP user APPROVER1) who chose the daily summary on My Settings.</summary>
+        public class Fixture : BLayerFixture
+        {
+            public readonly UserProfile.tblUserRow Daily = Register("daily" + Guid.NewGuid().ToString("N").Substring(0, 8), "APPROVER1", "Dora", "Tag", "P1", null);
 
-        public POMailTests(BLayerFixture fixture)
+            public Fixture()
+            {
+                Daily.SummaryFrequencyId = (int)SummaryFrequency.Daily;
+                new tblUserTableAdapter().Update(Daily);
+            }
+        }
+
+        private readonly Fixture fixture;
+
+        public POMailTests(Fixture fixture)
         {
             this.fixture = fixture;
         }
@@ -52,6 +65,17 @@ namespace ExpressSuite.Tests.POWeb
             {
                 HttpContext.Current = null;
             }
+        }
+
+        [Fact]
+        public void TheDailySummaryListsThePOsItCounts()
+        {
+            Assert.True(CacheEngine.PeriodicRefresh());
+            string body = Body(fixture.Mail.To(fixture.Daily.EmailAddress).Single(m => m.Contains("Subject: Purchase Order Approval Summary Report")));
+            int counted = int.Parse(Regex.Match(body, @"(\d+) purchase order\(s\) await your approval").Groups[1].Value);
+            // The seed's PeriodicEmailPORecordLimit, read as Email.SendPeriodNotification reads it, covers the POs awaiting P1.
+            Assert.InRange(counted, 1, SystemSetting.GetSetting(SystemSetting.SettingKeyInt.PeriodicEmailPORecordLimit));
+            Assert.Equal(counted, Regex.Matches(body, @"POApprove\.aspx\?PONumber=45\d{8}").Count);
         }
     }
 }
