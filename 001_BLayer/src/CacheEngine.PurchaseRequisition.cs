@@ -105,7 +105,6 @@ namespace BLayer
 			row.TrackingNo = item.Trackingno;
 			row.CreatedBy = item.Created_By;
 			row.CreatedOn = SAPHelper.SapDateValue(item.Preq_Date);
-			row.DeliveryDate = SAPHelper.SapDateValue(item.Deliv_Date);
 			row.VendorId = item.Des_Vendor;
 			row.DocType = item.Doc_Type;
 			row.PurchaseGrp = item.Pur_Group;

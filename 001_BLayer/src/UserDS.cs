@@ -135,7 +135,7 @@ namespace BLayer
                 "TrackingNo", typeof(string), "RequisitionNo", typeof(string), "RequisitionItem", typeof(string),
                 "CompanyCode", typeof(string), "ItemText", typeof(string), "NonDeductibleTax", typeof(decimal),
                 "EffectiveValue", typeof(decimal), "MaterialPOText", typeof(string), "ReturnItem", typeof(string),
-                "PRNumber", typeof(string), "CreatedBy", typeof(string), "CreatedOn", typeof(DateTime), "DeliveryDate", typeof(DateTime),
+                "PRNumber", typeof(string), "CreatedBy", typeof(string), "CreatedOn", typeof(DateTime),
                 "Currency", typeof(string), "VendorId", typeof(string), "DocType", typeof(string), "PurchaseGrp", typeof(string),
                 "PurchaseOrg", typeof(string), "OverallRelease", typeof(string), "HeaderNote", typeof(string), "ItemNotes", typeof(string))
             {
@@ -191,7 +191,6 @@ namespace BLayer
             public string PRNumber { get => Get<string>("PRNumber"); set => this["PRNumber"] = value; }
             public string CreatedBy { get => Get<string>("CreatedBy"); set => this["CreatedBy"] = value; }
             public DateTime CreatedOn { get => Get<DateTime>("CreatedOn"); set => this["CreatedOn"] = value; }
-            public DateTime DeliveryDate { get => Get<DateTime>("DeliveryDate"); set => this["DeliveryDate"] = value; }
             public string Currency { get => Get<string>("Currency"); set => this["Currency"] = value; }
             public string VendorId { get => Get<string>("VendorId"); set => this["VendorId"] = value; }
             public string DocType { get => Get<string>("DocType"); set => this["DocType"] = value; }

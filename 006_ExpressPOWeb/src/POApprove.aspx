@@ -36,7 +36,7 @@
           <td><%# Eval("NetPrice", "{0:#,##0.00}") %></td><td><%# Eval("Total", "{0:#,##0.00}") %></td>
           <td><a id="lnkMore" runat="server" href="#">More</a> <po:ReqDetails ID="reqDetails" runat="server" /></td></tr>
         <tr><td colspan="6"><asp:Panel ID="pnlMore" runat="server">
-          Material group <%# Eval("MaterialGroup") %>, plant <%# Eval("Plant") %>, delivery <%# Eval("DeliveryDate", "{0:d}") %>;
+          Material group <%# Eval("MaterialGroup") %>, plant <%# Eval("Plant") %>;
           G/L account <%# Eval("GLAcc") %>, cost centre <%# Eval("CostCentre") %>, order <%# Eval("OrderNo") %>, WBS element <%# Eval("WBSElement") %>;
           <%# Eval("ItemText") %>
           <cl:Equal runat="server" Scope="page" Param="ShowDownPmt" Value="true">Down payment due <%# ShowDownPmt ? POInfo.GetLineItemPmtDueDate((string)Eval("Item")) : "" %></cl:Equal>

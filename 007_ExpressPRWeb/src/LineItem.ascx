@@ -27,7 +27,7 @@
       </ul></div>
       <div id="tabSummary" runat="server" class="content">
         <p>Material <%# ((DataRow)Container.DataItem)["Material"] %>, material group <%# ((DataRow)Container.DataItem)["MaterialGroup"] %>, plant <%# ((DataRow)Container.DataItem)["Plant"] %></p>
-        <p>Price <%# ((DataRow)Container.DataItem)["NetPrice"] %> per <%# ((DataRow)Container.DataItem)["PriceUnit"] %>, delivery <%# string.Format("{0:d}", ((DataRow)Container.DataItem)["DeliveryDate"]) %></p>
+        <p>Price <%# ((DataRow)Container.DataItem)["NetPrice"] %> per <%# ((DataRow)Container.DataItem)["PriceUnit"] %></p>
         <p>Requisitioner <%# ((DataRow)Container.DataItem)["PreqName"] %>, created by <%# ((DataRow)Container.DataItem)["CreatedBy"] %> on <%# string.Format("{0:d}", ((DataRow)Container.DataItem)["CreatedOn"]) %></p>
         <p>Account assignment <%# ((DataRow)Container.DataItem)["AccountAssignmentCategory"] %>: cost centre <%# ((DataRow)Container.DataItem)["CostCentre"] %>, G/L account <%# ((DataRow)Container.DataItem)["GLAcc"] %>,
           order <%# ((DataRow)Container.DataItem)["OrderNo"] %> <%# OrderDesciption(((DataRow)Container.DataItem)["OrderNo"].ToString()) %></p>
