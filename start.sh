@@ -50,6 +50,7 @@ http {
     listen 127.0.0.1:$PORT;
     location / {
       include /etc/nginx/fastcgi_params;
+      fastcgi_index Default.aspx;
       fastcgi_param PATH_INFO "";
       fastcgi_param SCRIPT_FILENAME \$document_root\$fastcgi_script_name;
       fastcgi_pass 127.0.0.1:$FCGI_PORT;
