@@ -40,7 +40,7 @@ namespace Express.Common.Web.Resources
             if (MobileHelper.IsMobileBrowser(HttpContext.Current))
             {
                 logger.Debug("Redirecting to LoginPageMobile.aspx - mobile device");
-                Server.Transfer("LoginPageMobile.aspx");
+                Response.Redirect("LoginPageMobile.aspx" + Request.Url.Query);
             }
             if (!Page.IsPostBack)
             {

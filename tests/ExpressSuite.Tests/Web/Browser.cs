@@ -20,6 +20,8 @@ namespace ExpressSuite.Tests.Web
         public static readonly Uri Root = new Uri(Environment.GetEnvironmentVariable("EXPRESS_URL") ?? "http://127.0.0.1/po/");
         private readonly CookieContainer cookies = new CookieContainer();
 
+        /// <summary>Headers sent with every request, e.g. X-Wap-Profile, by which the sites know a phone.</summary>
+        public WebHeaderCollection Headers { get; } = new WebHeaderCollection();
         public Uri Url { get; private set; } = Root;
         public string Html { get; private set; } = string.Empty;
 
@@ -86,6 +88,7 @@ namespace ExpressSuite.Tests.Web
             {
                 HttpWebRequest request = (HttpWebRequest)WebRequest.Create(url);
                 request.CookieContainer = cookies;
+                request.Headers.Add(Headers);
                 request.AllowAutoRedirect = false;
                 request.Timeout = 120000;
                 if (form != null)

@@ -19,5 +19,18 @@ namespace ExpressSuite.Tests.Web
                 Assert.Equal(site + "Admin/License.aspx", browser.Get(new Uri(Browser.Root, site).ToString()).Url.AbsolutePath);
             }
         }
+
+        [Fact]
+        public void APhoneSignsInThroughTheLoginPage()
+        {
+            var phone = new Browser();
+            phone.Headers["X-Wap-Profile"] = "http://phone.example.test/profile.xml";
+            phone.Get("Resources/LoginPage.aspx?ReturnUrl=" + Uri.EscapeDataString(Browser.Root.AbsolutePath + "Mobile/Default.aspx"));
+            phone.Post("btnLogin", "txtUsername", "APPROVER1", "txtPassword", "approve1");
+            // Mobile/Default.aspx sends the administrator to the licence page, which a phone may not open: the
+            // mobile error page, signed in.
+            Assert.Equal(Browser.Root.AbsolutePath + "Resources/MobileErrorPage.aspx?id=mobileaccess", phone.Url.PathAndQuery);
+            Assert.Contains("Logout", phone.Text);
+        }
     }
 }
