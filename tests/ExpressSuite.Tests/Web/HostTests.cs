@@ -32,5 +32,25 @@ namespace ExpressSuite.Tests.Web
             Assert.Equal(Browser.Root.AbsolutePath + "Resources/MobileErrorPage.aspx?id=mobileaccess", phone.Url.PathAndQuery);
             Assert.Contains("Logout", phone.Text);
         }
+
+        [Fact]
+        public void ThePagesOfferTheJobsTheSeedSwitchesOn()
+        {
+            Assert.Contains("Default.aspx?View=ViewAll\">Purchase Orders<", Browser.LogIn("APPROVER1", "approve1", "Default.aspx").Html); // ENABLE_PO_RELEASE
+
+            bool made = Browser.Sql("SELECT UserId FROM tblUser WHERE UserName = @p0", "APPROVER2") == null;
+            if (made) // a registered user, as My Settings adds one
+                Browser.Sql("INSERT INTO tblUser (UserName, FirstName, LastName, EmailAddress, SAPUserName, RoleId, IsRegistered, AccountStatus, PwdFailedCount) VALUES (@p0, 'Ben', 'Koch', 'ben.koch@example.test', @p0, 0, 1, 0, 0)", "APPROVER2");
+            try
+            {
+                string text = Browser.LogIn("APPROVER2", "approve2", "MySettings.aspx").Text;
+                Assert.Contains("Add people to view your queue", text); // UsersMaintainDelegates
+                Assert.Contains("Add a Filter", text); // AllowUsersToMaintainFilters
+            }
+            finally
+            {
+                if (made) Browser.Sql("DELETE FROM tblUser WHERE UserName = @p0", "APPROVER2");
+            }
+        }
     }
 }
