@@ -76,6 +76,7 @@ namespace Express.Common.Web.Admin
 				System.Web.UI.HtmlTextWriter hWriter = new System.Web.UI.HtmlTextWriter(writer);
 
 				grdLog.DataSource = Data?.DefaultView;
+				RenewFields(grdLog);
 				grdLog.DataBind();
 
 				grdLog.RenderControl(hWriter);

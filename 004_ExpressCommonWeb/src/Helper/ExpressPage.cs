@@ -241,13 +241,28 @@ namespace Express.Common.Web.Helper
         protected void GetPagedData(int currentPage, DataTable dt, ref HtmlGenericControl pager, string currentURLPage, string sortOrder, GridView grd) 
         {
             grd.DataSource = GetPagedDataInt(currentPage, dt, ref pager, currentURLPage, sortOrder, string.Empty).DefaultView;
+            RenewFields(grd);
             grd.DataBind();
         }
 
         protected void GetPagedData(int currentPage, DataTable dt, ref HtmlGenericControl pager, string currentURLPage, string sortOrder, GridView grd, string appendParameter)
         {
             grd.DataSource = GetPagedDataInt(currentPage, dt, ref pager, currentURLPage, sortOrder, appendParameter).DefaultView;
+            RenewFields(grd);
             grd.DataBind();
+        }
+
+        /// <summary>
+        /// On Mono a HyperLinkField keeps the property descriptors of the first rows it binds, which
+        /// belong to that bind's table, so a second bind in the same request (after a sort, another
+        /// page, the whole list for Excel) fails. Copies of the grid's fields bind afresh.
+        /// </summary>
+        protected static void RenewFields(GridView grd)
+        {
+            DataControlFieldCollection fields = grd.Columns.CloneFields();
+            grd.Columns.Clear();
+            foreach (DataControlField field in fields)
+                grd.Columns.Add(field);
         }
 
         protected void GetPagedData(int currentPage, DataTable dt, ref HtmlGenericControl pager, string currentURLPage, string sortOrder, Repeater grd)
