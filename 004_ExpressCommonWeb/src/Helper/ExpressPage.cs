@@ -218,7 +218,7 @@ namespace Express.Common.Web.Helper
                     if (UserSession.UserDetails != null && UserSession.UserDetails.RoleId == UserRolePermissionEnum.Admin)
                         Response.Redirect(AppPath + "Admin/License.aspx");
                     else
-                        Response.Redirect("Resources/ErrorPage.aspx?Id=LicenseInvalid");
+                        Response.Redirect(AppPath + "Resources/ErrorPage.aspx?Id=LicenseInvalid");
                 }
 
                 // Number of users in the system compared with the licensed seat count. One user
@@ -226,7 +226,7 @@ namespace Express.Common.Web.Helper
                 if (BLayerCommon.User.TotalNoUsers() > LicenseMgr.NumberOfLicenses)
                 {
                     validateOk = false;
-                    Response.Redirect("Resources/ErrorPage.aspx?id=NumberOfLicenses");
+                    Response.Redirect(AppPath + "Resources/ErrorPage.aspx?id=NumberOfLicenses");
                 }
 
                 // The flag is set only when both checks pass on a non-exempt page. Exempt pages
