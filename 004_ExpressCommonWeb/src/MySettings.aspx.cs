@@ -622,7 +622,7 @@ namespace Express.Common.Web
 				if (!row.IsNotificationsFromNull())
 				{
                     this.cboStartTimeHour.SelectedValue = row.NotificationsFrom.Hour > 12 ? (row.NotificationsFrom.Hour - 12).ToString() : row.NotificationsFrom.Hour.ToString();
-                    this.cboStartTimePeriod.SelectedValue = row.NotificationsFrom.Hour > 12 ? "pm" : "am";
+                    this.cboStartTimePeriod.SelectedValue = row.NotificationsFrom.Hour >= 12 ? "pm" : "am";
                 }
 
 				if (!row.IsNotificationsToNull())
@@ -636,7 +636,7 @@ namespace Express.Common.Web
                         this.cboEndTimeHour.SelectedValue = row.NotificationsTo.Hour > 12 ? (row.NotificationsTo.Hour - 12).ToString() : row.NotificationsTo.Hour.ToString();
                     }
 
-				    this.cboEndTimePeriod.SelectedValue = row.NotificationsTo.Hour > 12 ? "pm" : "am";
+				    this.cboEndTimePeriod.SelectedValue = row.NotificationsTo.Hour >= 12 ? "pm" : "am";
 				}
 
                 this.cboTimeZone.SelectedValue = !row.IsTimeZoneNull() ? row.TimeZone : BLayerCommon.TimeZoneInfo.LocalTimeZone.StdName;
