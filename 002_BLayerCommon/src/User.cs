@@ -111,6 +111,7 @@ namespace BLayerCommon
             row.SAPUserName = sapUserName;
             row.SuppressNotifications = suppressNotifications;
             adapter.Update(row);
+            LookupCache.ResetUserSystemListCache();
             return GetByName(userName);
         }
 
@@ -133,6 +134,7 @@ namespace BLayerCommon
         public void DeleteByUserId(int userId, string userName)
         {
             adapter.Execute("DELETE FROM tblUser WHERE UserId = @UserId", "@UserId", userId);
+            LookupCache.ResetUserSystemListCache();
             logger.Info(Resources.BLayerCommon.User_DeleteByUserId_User_Deleted_ + userName);
         }
 

@@ -537,6 +537,7 @@ namespace Express.Common.Web
                 }
 
 				new BLayerCommon.UserProfileTableAdapters.tblUserTableAdapter().Update(this.UserRow);
+                LookupCache.ResetUserSystemListCache();
 
                 string saveMessage;
                 if (this.UserRow.UserId == UserSession.UserDetails.UserId)

@@ -45,7 +45,6 @@ namespace ExpressSuite.Tests.BLayer
             Approver1 = Register("approver1", "APPROVER1", "Anna", "Meyer", "P1", null);
             Approver2 = Register("approver2", "APPROVER2", "Ben", "Koch", "P2", null);
             Vendor2 = Register("vendor2", "APPROVER2", "Vera", "Koch", "P2", "100002");
-            LookupCache.ResetUserSystemListCache(); // read before these users registered, maybe
             // The site's web.config appSetting. As in a site, System.Web's configuration system (which
             // HttpRuntime installs) serves ConfigurationManager and keeps its AppSettings collection.
             System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(HttpRuntime).TypeHandle);
