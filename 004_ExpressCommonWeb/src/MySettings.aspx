@@ -45,7 +45,7 @@
 </cl:Equal>
 <tr><td><%= ExpressSuite.FirstName %></td><td><cw:TextBox ID="txtFirstName" runat="server" IsRequired="true" ControlName="First Name" /></td></tr>
 <tr><td><%= ExpressSuite.LastName %></td><td><cw:TextBox ID="txtLastName" runat="server" IsRequired="true" ControlName="Last Name" /></td></tr>
-<tr><td><%= ExpressSuite.Role %></td><td><asp:DropDownList ID="cboRole" runat="server" DataValueField="RoleId" DataTextField="Description" /></td></tr>
+<tr><td><%= ExpressSuite.Role %></td><td><cw:DropDownList ID="cboRole" runat="server" DataValueField="RoleId" DataTextField="Description" /></td></tr>
 <tr><td><%= ExpressSuite.EmailAddress %></td><td><cw:TextBox ID="txtEmailAddress" runat="server" IsRequired="true" ControlName="Email Address" /></td></tr>
 <tr><td><%= ExpressSuite.OnlySendEmailsBetween %></td><td>
   <asp:DropDownList ID="cboStartTimeHour" runat="server"><asp:ListItem>0</asp:ListItem><asp:ListItem>1</asp:ListItem><asp:ListItem>2</asp:ListItem><asp:ListItem>3</asp:ListItem><asp:ListItem>4</asp:ListItem><asp:ListItem>5</asp:ListItem><asp:ListItem>6</asp:ListItem><asp:ListItem>7</asp:ListItem><asp:ListItem>8</asp:ListItem><asp:ListItem>9</asp:ListItem><asp:ListItem>10</asp:ListItem><asp:ListItem>11</asp:ListItem><asp:ListItem>12</asp:ListItem></asp:DropDownList>

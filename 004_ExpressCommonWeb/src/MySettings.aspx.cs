@@ -65,7 +65,7 @@ namespace Express.Common.Web
         protected Label lblSAPUserName;
         protected global::Common.Web.InputControls.TextBox txtFirstName;
         protected global::Common.Web.InputControls.TextBox txtLastName;
-        protected DropDownList cboRole;
+        protected global::Common.Web.InputControls.DropDownList cboRole;
         protected global::Common.Web.InputControls.TextBox txtEmailAddress;
         protected DropDownList cboStartTimeHour;
         protected DropDownList cboStartTimePeriod;

@@ -44,5 +44,18 @@ namespace Common.Web.InputControls
             get { return "'" + this._ControlName + "'"; }
             set { this._ControlName = value; }
         }
+
+        // Mono's DropDownList does not keep a disabled list disabled: under the 4.0 rendering it
+        // writes no disabled attribute, and it takes the posted value. As in .NET, a disabled list
+        // renders disabled and keeps its value.
+        public override bool SupportsDisabledAttribute
+        {
+            get { return true; }
+        }
+
+        protected override bool LoadPostData(string postDataKey, System.Collections.Specialized.NameValueCollection postCollection)
+        {
+            return this.IsEnabled && base.LoadPostData(postDataKey, postCollection);
+        }
     }
 }
