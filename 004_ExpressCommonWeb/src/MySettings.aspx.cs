@@ -65,7 +65,7 @@ namespace Express.Common.Web
         protected Label lblSAPUserName;
         protected global::Common.Web.InputControls.TextBox txtFirstName;
         protected global::Common.Web.InputControls.TextBox txtLastName;
-        protected DropDownList cboRole;
+        protected global::Common.Web.InputControls.DropDownList cboRole;
         protected global::Common.Web.InputControls.TextBox txtEmailAddress;
         protected DropDownList cboStartTimeHour;
         protected DropDownList cboStartTimePeriod;
@@ -537,6 +537,7 @@ namespace Express.Common.Web
                 }
 
 				new BLayerCommon.UserProfileTableAdapters.tblUserTableAdapter().Update(this.UserRow);
+                LookupCache.ResetUserSystemListCache();
 
                 string saveMessage;
                 if (this.UserRow.UserId == UserSession.UserDetails.UserId)
@@ -622,7 +623,7 @@ namespace Express.Common.Web
 				if (!row.IsNotificationsFromNull())
 				{
                     this.cboStartTimeHour.SelectedValue = row.NotificationsFrom.Hour > 12 ? (row.NotificationsFrom.Hour - 12).ToString() : row.NotificationsFrom.Hour.ToString();
-                    this.cboStartTimePeriod.SelectedValue = row.NotificationsFrom.Hour > 12 ? "pm" : "am";
+                    this.cboStartTimePeriod.SelectedValue = row.NotificationsFrom.Hour >= 12 ? "pm" : "am";
                 }
 
 				if (!row.IsNotificationsToNull())
@@ -636,7 +637,7 @@ namespace Express.Common.Web
                         this.cboEndTimeHour.SelectedValue = row.NotificationsTo.Hour > 12 ? (row.NotificationsTo.Hour - 12).ToString() : row.NotificationsTo.Hour.ToString();
                     }
 
-				    this.cboEndTimePeriod.SelectedValue = row.NotificationsTo.Hour > 12 ? "pm" : "am";
+				    this.cboEndTimePeriod.SelectedValue = row.NotificationsTo.Hour >= 12 ? "pm" : "am";
 				}
 
                 this.cboTimeZone.SelectedValue = !row.IsTimeZoneNull() ? row.TimeZone : BLayerCommon.TimeZoneInfo.LocalTimeZone.StdName;
