@@ -6,7 +6,7 @@ namespace BLayer
     /// </summary>
     public class UserNotified
     {
-        public enum NotifyType { Approver, Creator, CREATOR, InvoiceCreator, LiaseWith, Forwarded, Invalid }
+        public enum NotifyType { Approver, Creator, InvoiceCreator, Forwarded, Invalid }
 
         public UserNotified(int userId, string userName, string firstName, string lastName, NotifyType notifyType)
         {

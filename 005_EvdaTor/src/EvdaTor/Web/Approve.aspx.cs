@@ -263,13 +263,13 @@ namespace EvdaTor.Web
 
                 foreach (UserNotified userNotified in this.InvoiceDetails.Invoice.UserNotifiedList)
                 {
-                    if (userNotified.NotifyTypeEvent == UserNotified.NotifyType.LiaseWith && 
+                    if (userNotified.NotifyTypeEvent == UserNotified.NotifyType.InvoiceCreator && 
                         userNotified.UserName == UserSession.UserDetails.SAPUserName && 
 						this.InvoiceDetails.Invoice.InvoicePOHasApprover)
                     {
                         forwarded = false;
                     }
-                    else if (userNotified.NotifyTypeEvent != UserNotified.NotifyType.LiaseWith && 
+                    else if (userNotified.NotifyTypeEvent != UserNotified.NotifyType.InvoiceCreator && 
                         userNotified.UserName == UserSession.UserDetails.SAPUserName)
                     {
                         return true;

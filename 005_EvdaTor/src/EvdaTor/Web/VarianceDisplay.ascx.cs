@@ -88,7 +88,7 @@ namespace EvdaTor.Web
 
                 foreach (UserNotified notify in Profile.Invoice.UserNotifiedList)
                 {
-                    if (notify.NotifyTypeEvent == UserNotified.NotifyType.CREATOR)
+                    if (notify.NotifyTypeEvent == UserNotified.NotifyType.InvoiceCreator)
                     {
                         // The invoice creator loses the default right to release only when the
                         // purchase order has its own approver.

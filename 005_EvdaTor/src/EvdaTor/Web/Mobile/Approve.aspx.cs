@@ -248,13 +248,13 @@ namespace EvdaTor.Web.Mobile
 
 				foreach (UserNotified userNotified in InvoiceDetails.Invoice.UserNotifiedList)
                 {
-					if (userNotified.NotifyTypeEvent == UserNotified.NotifyType.LiaseWith &&
+					if (userNotified.NotifyTypeEvent == UserNotified.NotifyType.InvoiceCreator &&
 						userNotified.UserName == UserSession.UserDetails.SAPUserName && 
 						InvoiceDetails.Invoice.InvoicePOHasApprover)
 					{
 						forwarded = false;
 					}
-					else if (userNotified.NotifyTypeEvent != UserNotified.NotifyType.LiaseWith && 
+					else if (userNotified.NotifyTypeEvent != UserNotified.NotifyType.InvoiceCreator && 
 							userNotified.UserName == UserSession.UserDetails.SAPUserName)
                     {
                         return true;

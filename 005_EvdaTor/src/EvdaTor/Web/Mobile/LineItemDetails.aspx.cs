@@ -292,16 +292,16 @@ namespace EvdaTor.Web.Mobile
                     return true;
 
                 bool allow = true;
-                // The first matching entry that is not an approver entry for this user allows
-                // release at once. An approver entry for this user blocks release only when the
+                // The first matching entry that is not an invoice creator entry for this user allows
+                // release at once. An invoice creator entry for this user blocks release only when the
                 // invoice's PO has an approver.
                 foreach (UserNotified user in this.InvoiceDetails.Invoice.UserNotifiedList)
                 {
-                    if (user.NotifyTypeEvent == UserNotified.NotifyType.Approver &&
+                    if (user.NotifyTypeEvent == UserNotified.NotifyType.InvoiceCreator &&
                         user.UserName == UserSession.UserDetails.SAPUserName &&
                         this.InvoiceDetails.Invoice.InvoicePOHasApprover)
                         allow = false;
-                    else if (user.NotifyTypeEvent != UserNotified.NotifyType.Approver &&
+                    else if (user.NotifyTypeEvent != UserNotified.NotifyType.InvoiceCreator &&
                         user.UserName == UserSession.UserDetails.SAPUserName)
                         return true;
                 }
