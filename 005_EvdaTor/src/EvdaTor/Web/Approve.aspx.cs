@@ -79,6 +79,8 @@ namespace EvdaTor.Web
 
             InvoiceDetails = ip;
             InvoiceFound = true;
+            lblHeaderText.Text = this.InvoiceDetails.Invoice.HeaderData.Header_Txt;
+            lblHeaderNotes.Text = this.InvoiceDetails.Invoice.HeaderData.Item_Text;
 
             rptLineItems.DataSource = this.InvoiceDetails.Invoice.ItemData;
             rptLineItems.DataBind();
