@@ -167,10 +167,10 @@ namespace EvdaTor.Web
             {
                 ((Approve)this.Page).Status = 1;
             }
-            else if (blockRel == CacheEngine.ReleaseItemStatus.ValidationErrors)
+            else if (blockRel == CacheEngine.ReleaseItemStatus.ValidationErrors || blockRel == CacheEngine.ReleaseItemStatus.Error)
             {
-                // Validation errors come back from the release call and are shown in the same
-                // popup, so the user can correct them and retry.
+                // Validation errors and refusals (Error) come back from the release call and are shown
+                // in the same popup, so the user can correct them and retry.
                 WriteValidationMsg(((Control)sender).Parent.FindControl("messages") as HtmlGenericControl, listErrors, string.Empty);
                 ModalPopupExtender confirmPopupFail = ((Control)sender).Parent.FindControl("ApprovePopup") as ModalPopupExtender;
 
