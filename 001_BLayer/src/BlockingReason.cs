@@ -274,7 +274,7 @@ namespace BLayer
                 // note was built above.
                 if (!String.IsNullOrEmpty(invoiceitem.Cond_Type))
                 {
-                    description += " (" + invoiceitem.Cond_Type + " - " + BLayerCommon.LookupCache.GetLookupDesc("COND_TYPE", invoiceitem.Cond_Type) + ")";
+                    description += " (" + invoiceitem.Cond_Type + " - " + BLayerCommon.LookupCache.GetLookupDesc("CONDTYPE", invoiceitem.Cond_Type) + ")";
                 }
                 // The reason is stored in upper case, for example "PROJECT BUDGET".
                 blockingReason.VarianceReasonList.Add(new VarianceReason(reason.ToUpper(), description));

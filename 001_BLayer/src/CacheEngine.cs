@@ -77,6 +77,7 @@ namespace BLayer
 			lookupChecks.Add(new Lookup("CURRENCY", "WAERS", "LTEXT", "BAPIEKKOL", string.Empty));
 			// A "CUSTOM" source with "NA" field names, unlike the structure-based lookups above.
 			lookupChecks.Add(new Lookup("USER", "NA", "NA", "CUSTOM", string.Empty));
+			lookupChecks.Add(new Lookup("CONDTYPE", "NA", "NA", "CUSTOM", string.Empty));
 			lookupChecks.Add(new Lookup("G_L_ACCT", "SAKAN", "TXT50", "BAPIEKKN", "SAKO_CORE"));
 			lookupChecks.Add(new Lookup("VENDOR", "LIFNR", "MCOD1", "BAPIEKKOL", "KREDA"));
 			lookupChecks.Add(new Lookup("PO_REL_COD", "FRGCO", "FRGCT", "BAPIMMPARA", "/KYK/FRGCO"));

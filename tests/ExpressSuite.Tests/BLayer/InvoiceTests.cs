@@ -23,7 +23,7 @@ namespace ExpressSuite.Tests.BLayer
     // The blocked invoice engine as the invoice site calls it, against the SAP and SQL Server stand-ins.
     // SAP data (stubs/SapSystem/data/tables RBKP, RSEG, EKBE): invoices entered by APCLERK and blocked
     // for payment: 5105600001 (vendor 100001, PO 4500000001: item 1 price, item 2 quantity, item 3
-    // freight not blocked), 5105600002 (vendor 100002, PO 4500000010: item 1 manual), 5105600003
+    // freight (FRB1) manual), 5105600002 (vendor 100002, PO 4500000010: item 1 manual), 5105600003
     // (vendor 100002, PO 4500000010: item 1 price, item 2 date); 5105600004 is not blocked. Both POs
     // were released with P1 and P2 and created by BUYER1. Only the release tests change SAP data, each
     // on its own invoice, so the order of the tests does not matter.
@@ -95,14 +95,14 @@ namespace ExpressSuite.Tests.BLayer
             Assert.Equal("0000100001", profile.Invoice.VendorId);
             Assert.True(profile.InvoiceVendorMatchesPOVendor);
             Assert.Equal("Copy paper A4", InvoiceProfile.GetPOItemRecord(profile, "4500000001", "00010").Short_Text);
-            Assert.Equal(2, InvoiceProfile.NoItemsThatAreBlocked(profile));
+            Assert.Equal(3, InvoiceProfile.NoItemsThatAreBlocked(profile));
             // The price counts only the receipt item 1 refers to (40 of the 50 delivered).
             VarianceReason price = profile.BlockingReasonList["000001"].VarianceReasonList.Single();
             Assert.Equal("PRICE", price.Reason);
             Assert.Equal("PO Amt=225.00 EUR , Goods Receipted Amt=180.00 EUR, Invoice Amt=200.00 EUR. Variance is 20.00 (11%).", price.Description);
             Assert.Equal("PO Qty=10.000 , Goods Receipted Qty=10.000, Invoice Qty=12.000. Variance is 2.00 (20%).",
                 profile.BlockingReasonList["000002"].VarianceReasonList.Single(r => r.Reason == "QUANTITY").Description);
-            Assert.Empty(profile.BlockingReasonList["000003"].VarianceReasonList);
+            Assert.Equal("MANUAL", profile.BlockingReasonList["000003"].VarianceReasonList.Single().Reason);
             Assert.Equal(new[] { "Goods receipt", "Invoice receipt", "X" }, new[] { "E", "Q", "X" }.Select(CacheEngine.GetHistoryTypeDescription));
 
             List<UserNotified> notified = profile.Invoice.UserNotifiedList;
@@ -186,7 +186,7 @@ namespace ExpressSuite.Tests.BLayer
             Assert.False(CacheEngine.ReleaseInvoice(Profile(Invoice1), out response, "APPROVER1", "wrong", fixture.Approver1, AuthMethod.UserNamePwd, null, Channel.Web, "typo"));
             Assert.Contains("password", response.Single().Message);
             Assert.Contains(Invoice1, Ids(CacheEngine.GetAllBlockedInvoicesSummary()));
-            Assert.Equal(2, InvoiceProfile.NoItemsThatAreBlocked(Profile(Invoice1)));
+            Assert.Equal(3, InvoiceProfile.NoItemsThatAreBlocked(Profile(Invoice1)));
         }
     }
 }
