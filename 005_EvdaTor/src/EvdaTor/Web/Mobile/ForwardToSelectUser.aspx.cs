@@ -22,7 +22,7 @@ namespace EvdaTor.Web.Mobile
             {
                 CurrentPage = Int32.Parse(Request.QueryString["Page"].ToString());
 
-                GetPagedData(CurrentPage, Data, ref pager, "mobile/ForwardToSelectUser.aspx", string.Empty, rptUserList);
+                GetPagedData(CurrentPage, Data, ref pager, "Mobile/ForwardToSelectUser.aspx", string.Empty, rptUserList, "&Id=" + Server.UrlEncode(InvoiceNoFiscalYear));
             }
         }
 
@@ -85,7 +85,7 @@ namespace EvdaTor.Web.Mobile
 
             CurrentPage = 1;
             Data = finalTable;
-            GetPagedData<DataTable>(CurrentPage, Data, ref pager, "Mobile/Helper/ForwardToSelectUser.aspx", string.Empty, rptUserList);
+            GetPagedData(CurrentPage, Data, ref pager, "Mobile/ForwardToSelectUser.aspx", string.Empty, rptUserList, "&Id=" + Server.UrlEncode(InvoiceNoFiscalYear));
         }
     }
 }
