@@ -79,6 +79,8 @@ namespace EvdaTor.Web
 
             InvoiceDetails = ip;
             InvoiceFound = true;
+            lblHeaderText.Text = this.InvoiceDetails.Invoice.HeaderData.Header_Txt;
+            lblHeaderNotes.Text = this.InvoiceDetails.Invoice.HeaderData.Item_Text;
 
             rptLineItems.DataSource = this.InvoiceDetails.Invoice.ItemData;
             rptLineItems.DataBind();
@@ -263,13 +265,13 @@ namespace EvdaTor.Web
 
                 foreach (UserNotified userNotified in this.InvoiceDetails.Invoice.UserNotifiedList)
                 {
-                    if (userNotified.NotifyTypeEvent == UserNotified.NotifyType.LiaseWith && 
+                    if (userNotified.NotifyTypeEvent == UserNotified.NotifyType.InvoiceCreator && 
                         userNotified.UserName == UserSession.UserDetails.SAPUserName && 
 						this.InvoiceDetails.Invoice.InvoicePOHasApprover)
                     {
                         forwarded = false;
                     }
-                    else if (userNotified.NotifyTypeEvent != UserNotified.NotifyType.LiaseWith && 
+                    else if (userNotified.NotifyTypeEvent != UserNotified.NotifyType.InvoiceCreator && 
                         userNotified.UserName == UserSession.UserDetails.SAPUserName)
                     {
                         return true;
