@@ -270,7 +270,12 @@ namespace Express.Common.Web.Helper
             grd.DataSource = GetPagedDataInt(currentPage, dt, ref pager, currentURLPage, sortOrder, string.Empty).DefaultView;
             grd.DataBind();
         }
-        protected void GetPagedData(int currentPage, DataTable dt, ref HtmlGenericControl pager, string currentURLPage, string sortOrder, Repeater grd, string appendParameter) { grd.DataSource = GetPagedDataInt(currentPage, dt, ref pager, currentURLPage, sortOrder, appendParameter).DefaultView; grd.DataBind(); }
+
+        protected void GetPagedData(int currentPage, DataTable dt, ref HtmlGenericControl pager, string currentURLPage, string sortOrder, Repeater grd, string appendParameter)
+        {
+            grd.DataSource = GetPagedDataInt(currentPage, dt, ref pager, currentURLPage, sortOrder, appendParameter).DefaultView;
+            grd.DataBind();
+        }
 
         protected void GetPagedData(int currentPage, List<CommonRfcStructure> dt, ref HtmlGenericControl pager, string currentURLPage, string sortOrder, Repeater grd, string appendParameters)
         {
