@@ -582,31 +582,7 @@ namespace BLayer
 					{
 						foreach (UserDS.tblUserRow user in cachedData.tblUser.Rows)
 						{
-							// On the very first load, every match is recorded as already notified,
-							// so starting the service does not email every user about every open
-							// PO.
-							bool MarkNotified = !Loaded;
-							if (MarkNotified == false)
-							{
-								// After the first load, matches are also recorded as notified when
-								// this user's change-time record is later than the previous load.
-								// A user who edits their filters is therefore not emailed about
-								// every PO the new filters happen to pick up.
-								foreach (UserDS.tblChangeTimeRow changeTimeRow in cachedData.tblChangeTime.Rows)
-								{
-									if (!changeTimeRow.IsUserIdNull() && changeTimeRow.UserId == user.UserId)
-									{
-										if (changeTimeRow.ChangeTime <= lastLoad)
-										{
-											break;
-										}
-                                        MarkNotified = true;
-										break;
-									}
-								}
-							}
-
-							CheckRowVsUserFilters(headerRow, user, MarkNotified);
+							CheckRowVsUserFilters(headerRow, user, MarkNotified(user));
 						}
 
 						lock (cachedData.Header) 
@@ -637,148 +613,8 @@ namespace BLayer
 
 				// Send Emails
 				Email email = new Email();
-				int EmailCount = 0;
-				int SummaryCount = 0;
-
-				foreach (UserDS.tblUserRow user in cachedData.tblUser.Rows)
-				{
-					logger.Debug(string.Format("UserEmails tzTimeofDay:{0} notifFromTOD:{1} usernotiftoTOD:{2} userIsLastSumNull:{3} user:{4}", BLayerCommon.TimeZoneInfo.GetTzFromLocalTime(user.TimeZone).TimeOfDay, user.NotificationsFrom.TimeOfDay, user.NotificationsTo.TimeOfDay, user.IsLastSummaryRunNull(), user.EmailAddress));
-
-					// Approval emails are sent only when notifications are not suppressed and the
-					// user's local time of day falls between NotificationsFrom and
-					// NotificationsTo. A null bound leaves that side open.
-					if ((user.IsSuppressNotificationsNull() || user.SuppressNotifications == false) &&
-					    (user.IsNotificationsFromNull() || BLayerCommon.TimeZoneInfo.GetTzFromLocalTime(user.TimeZone).TimeOfDay >= user.NotificationsFrom.TimeOfDay) &&
-					    (user.IsNotificationsToNull() || BLayerCommon.TimeZoneInfo.GetTzFromLocalTime(user.TimeZone).TimeOfDay <= user.NotificationsTo.TimeOfDay))
-					{
-						List<UserDS.UserPORow> sendEmailList;
-
-						lock (cachedData.UserPO)
-						{
-							// Unsent links, sorted by PO number so that duplicates sit next to
-							// each other. A PO matched through several release code/group pairs
-							// has one link per pair.
-							UserDS.UserPORow[] userApprovalEmails = (UserDS.UserPORow[])cachedData.UserPO.Select(string.Format("UserId = {0} and Notified <> True", user.UserId), "PONumber");
-
-							sendEmailList = new List<UserDS.UserPORow>();
-							string lastPONumber = string.Empty;
-
-							foreach (UserDS.UserPORow userApprovalEmail in userApprovalEmails)
-							{
-								if (lastPONumber != userApprovalEmail.PONumber)
-								{
-									// Multiple emails could appear if multiple release schemes found for PO
-									sendEmailList.Add(userApprovalEmail);
-									lastPONumber = userApprovalEmail.PONumber;
-								}
-                                // Mark all released emails flag to true so that even if we are just sending summary emails
-                                // we don't resend approval rows
-								userApprovalEmail.Notified = true;
-							}
-						}
-
-						// Send new approval emails
-						if (sendEmailList.Count > 0)
-						{
-							// When the number of new POs goes above this limit, the user gets one
-							// summary email instead of one email per PO. short.Parse throws if the
-							// setting is missing or not a number, and that aborts the run.
-							int MaxApprovalEmails = short.Parse(UtilityHelper.GetAppSetting("MAXAPPROVALEMAILS"));
-
-							if (sendEmailList.Count > MaxApprovalEmails)
-							{
-								try
-								{
-									email.SendApprovalSummary(user, sendEmailList.ToArray());
-									logger.Debug("Approval Summary email sent to user (" + user.UserId + ") - " + user.UserName);
-									EmailCount += 1;
-								}
-								catch (Exception ex)
-								{
-									logger.LogException(LogLevel.Error, "Error sending approval email", ex);
-								}
-
-							}
-							else
-							{
-								foreach (UserDS.UserPORow userApprovalEmail in sendEmailList)
-								{
-									try
-									{
-										email.SendApprovalEmail(user, userApprovalEmail.HeaderRow);
-                                        logger.Debug("Approval email sent to user (" + user.UserId + ") - " + user.UserName);
-										EmailCount += 1;
-									}
-									catch (Exception ex)
-									{
-										logger.LogException(LogLevel.Error, "Error sending approval email", ex);
-									}
-								}
-							}
-						}
-					}
-
-					// Send new summary emails
-					if (!user.IsSummaryFrequencyIdNull() && user.SummaryFrequencyId > 0 && user.SummaryFrequencyId != (int) SummaryFrequency.ApproveEmail)
-					{
-						// Send summary notifications if required.
-						if ((user.IsNotificationsFromNull() || BLayerCommon.TimeZoneInfo.GetTzFromLocalTime(user.TimeZone).TimeOfDay >= user.NotificationsFrom.TimeOfDay) &&
-							(user.IsNotificationsToNull() || BLayerCommon.TimeZoneInfo.GetTzFromLocalTime(user.TimeZone).TimeOfDay <= user.NotificationsTo.TimeOfDay) &&
-							(user.IsLastSummaryRunNull() || DateTime.Now > CacheEngineBase.AddSummaryPeriod(user.LastSummaryRun, (SummaryFrequency) user.SummaryFrequencyId).Date))
-						{
-
-							// Fetch PO entries for user
-							UserDS.UserPORow[] userApprovalEmails;
-
-							lock (cachedData.UserPO)
-							{
-								// Here every link for the user is included, already notified or
-								// not, sorted by PO number descending.
-								userApprovalEmails = (UserDS.UserPORow[])cachedData.UserPO.Select(string.Format("UserId = {0}", user.UserId), "PONumber desc");
-							}
-
-							List<UserDS.UserPORow> summaryEmailList = new List<UserDS.UserPORow>();
-							string PreviousPONumber = string.Empty;
-
-							// Send only the first UserPO for each PO (its release scheme dependent)
-							foreach (UserDS.UserPORow userApprovalEmail in userApprovalEmails)
-							{
-								if (PreviousPONumber != userApprovalEmail.PONumber)
-								{
-									// Multiple emails could appear if multiple release schemes found for PO
-									summaryEmailList.Add(userApprovalEmail);
-                                    PreviousPONumber = userApprovalEmail.PONumber;
-								}
-							}
-
-							try
-							{
-                                // An empty summary is still sent unless
-                                // DoNotSendEmptySummaryReports is on.
-                                if (!SystemSetting.GetSetting(SystemSetting.SettingKeyBoolean.DoNotSendEmptySummaryReports) || summaryEmailList.Count > 0)
-                                {
-                                    logger.Debug(string.Format("Sending Summary PORowCount:{0} user:{1}", summaryEmailList.Count, user.UserId));
-                                    email.SendPeriodNotification(user, summaryEmailList.ToArray());
-                                    logger.Debug("Summary email sent to user (" + user.UserId + ") - " + user.UserName);
-                                    SummaryCount += 1;
-                                }
-							}
-							catch (Exception ex)
-							{
-								logger.LogException(LogLevel.Error, "Error sending summary email", ex);
-							}
-						}
-					}
-				}
-
-				if (EmailCount > 0)
-				{
-					logger.Info(EmailCount.ToString() + " Purchase Order Approval Emails were sent.");
-				}
-				if (SummaryCount > 0)
-				{
-					logger.Info(SummaryCount.ToString() + " Summary Report emails were sent.");
-				}
+				SendNotificationEmails<UserDS.UserPORow>("Purchase Order", (user, unsent) => UserLinks(cachedData.UserPO, $"UserId = {user.UserId}", unsent),
+					(user, userPO) => email.SendApprovalEmail(user, userPO.HeaderRow), email.SendApprovalSummary, email.SendPeriodNotification);
 
 				logger.Info("Purchase Order cache call to SAP ended");	
 
@@ -795,6 +631,165 @@ namespace BLayer
 			{
 				Loaded = true;
 				CurrentlyProcessing = false;
+			}
+		}
+
+		/// <summary>
+		/// Whether a new match of the user is recorded as already notified. On the very first load
+		/// every match is, so starting the service does not email every user about every open
+		/// document. After the first load, matches are also recorded as notified when this user's
+		/// change-time record is later than the previous load: a user who edits their filters is
+		/// therefore not emailed about every document the new filters happen to pick up.
+		/// </summary>
+		private static bool MarkNotified(UserDS.tblUserRow user)
+		{
+			if (!Loaded)
+			{
+				return true;
+			}
+			foreach (UserDS.tblChangeTimeRow changeTimeRow in cachedData.tblChangeTime.Rows)
+			{
+				if (!changeTimeRow.IsUserIdNull() && changeTimeRow.UserId == user.UserId)
+				{
+					return changeTimeRow.ChangeTime > lastLoad;
+				}
+			}
+			return false;
+		}
+
+		/// <summary>
+		/// The user's links the filter chooses, the first of each document only (a PO matched through
+		/// several release code/group pairs, or a requisition through several items, has several).
+		/// With unsent, those not yet notified, sorted by document number, and every one of them is
+		/// marked notified; otherwise all of them, sorted by document number descending.
+		/// </summary>
+		private static UserDS.UserPORow[] UserLinks(UserDS.UserPODataTable links, string filter, bool unsent)
+		{
+			List<UserDS.UserPORow> documents = new List<UserDS.UserPORow>();
+			lock (links)
+			{
+				string lastPONumber = string.Empty;
+				foreach (UserDS.UserPORow userPO in (UserDS.UserPORow[])links.Select(filter + (unsent ? " and Notified <> True" : string.Empty), unsent ? "PONumber" : "PONumber desc"))
+				{
+					if (lastPONumber != userPO.PONumber)
+					{
+						// Multiple emails could appear if multiple release schemes found for PO
+						documents.Add(userPO);
+						lastPONumber = userPO.PONumber;
+					}
+					// Mark all released emails flag to true so that even if we are just sending summary emails
+					// we don't resend approval rows
+					if (unsent)
+					{
+						userPO.Notified = true;
+					}
+				}
+			}
+			return documents.ToArray();
+		}
+
+		/// <summary>
+		/// Sends the emails of a refresh as each user's My Settings ask. userDocuments(user, unsent)
+		/// gives the user's documents (POs, requisitions or entry sheets, named by documentName in
+		/// the log); with unsent only those not yet notified, which it marks notified.
+		/// </summary>
+		private static void SendNotificationEmails<T>(string documentName, Func<UserDS.tblUserRow, bool, T[]> userDocuments, Action<UserDS.tblUserRow, T> sendApprovalEmail, Action<UserDS.tblUserRow, T[]> sendApprovalSummary, Action<UserDS.tblUserRow, T[]> sendPeriodNotification)
+		{
+			int EmailCount = 0;
+			int SummaryCount = 0;
+
+			foreach (UserDS.tblUserRow user in cachedData.tblUser.Rows)
+			{
+				logger.Debug(string.Format("UserEmails tzTimeofDay:{0} notifFromTOD:{1} usernotiftoTOD:{2} userIsLastSumNull:{3} user:{4}", BLayerCommon.TimeZoneInfo.GetTzFromLocalTime(user.TimeZone).TimeOfDay, user.NotificationsFrom.TimeOfDay, user.NotificationsTo.TimeOfDay, user.IsLastSummaryRunNull(), user.EmailAddress));
+
+				// Approval emails are sent only when notifications are not suppressed and the
+				// user's local time of day falls between NotificationsFrom and
+				// NotificationsTo. A null bound leaves that side open.
+				if ((user.IsSuppressNotificationsNull() || user.SuppressNotifications == false) &&
+				    (user.IsNotificationsFromNull() || BLayerCommon.TimeZoneInfo.GetTzFromLocalTime(user.TimeZone).TimeOfDay >= user.NotificationsFrom.TimeOfDay) &&
+				    (user.IsNotificationsToNull() || BLayerCommon.TimeZoneInfo.GetTzFromLocalTime(user.TimeZone).TimeOfDay <= user.NotificationsTo.TimeOfDay))
+				{
+					T[] sendEmailList = userDocuments(user, true);
+
+					// Send new approval emails
+					if (sendEmailList.Length > 0)
+					{
+						// When the number of new documents goes above this limit, the user gets one
+						// summary email instead of one email per document. short.Parse throws if the
+						// setting is missing or not a number, and that aborts the run.
+						int MaxApprovalEmails = short.Parse(UtilityHelper.GetAppSetting("MAXAPPROVALEMAILS"));
+
+						if (sendEmailList.Length > MaxApprovalEmails)
+						{
+							try
+							{
+								sendApprovalSummary(user, sendEmailList);
+								logger.Debug("Approval Summary email sent to user (" + user.UserId + ") - " + user.UserName);
+								EmailCount += 1;
+							}
+							catch (Exception ex)
+							{
+								logger.LogException(LogLevel.Error, "Error sending approval email", ex);
+							}
+
+						}
+						else
+						{
+							foreach (T document in sendEmailList)
+							{
+								try
+								{
+									sendApprovalEmail(user, document);
+                                    logger.Debug("Approval email sent to user (" + user.UserId + ") - " + user.UserName);
+									EmailCount += 1;
+								}
+								catch (Exception ex)
+								{
+									logger.LogException(LogLevel.Error, "Error sending approval email", ex);
+								}
+							}
+						}
+					}
+				}
+
+				// Send new summary emails
+				if (!user.IsSummaryFrequencyIdNull() && user.SummaryFrequencyId > 0 && user.SummaryFrequencyId != (int) SummaryFrequency.ApproveEmail)
+				{
+					// Send summary notifications if required.
+					if ((user.IsNotificationsFromNull() || BLayerCommon.TimeZoneInfo.GetTzFromLocalTime(user.TimeZone).TimeOfDay >= user.NotificationsFrom.TimeOfDay) &&
+						(user.IsNotificationsToNull() || BLayerCommon.TimeZoneInfo.GetTzFromLocalTime(user.TimeZone).TimeOfDay <= user.NotificationsTo.TimeOfDay) &&
+						(user.IsLastSummaryRunNull() || DateTime.Now > CacheEngineBase.AddSummaryPeriod(user.LastSummaryRun, (SummaryFrequency) user.SummaryFrequencyId).Date))
+					{
+						// Here every document of the user is included, already notified or not.
+						T[] summaryEmailList = userDocuments(user, false);
+
+						try
+						{
+                            // An empty summary is still sent unless
+                            // DoNotSendEmptySummaryReports is on.
+                            if (!SystemSetting.GetSetting(SystemSetting.SettingKeyBoolean.DoNotSendEmptySummaryReports) || summaryEmailList.Length > 0)
+                            {
+                                logger.Debug(string.Format("Sending Summary PORowCount:{0} user:{1}", summaryEmailList.Length, user.UserId));
+                                sendPeriodNotification(user, summaryEmailList);
+                                logger.Debug("Summary email sent to user (" + user.UserId + ") - " + user.UserName);
+                                SummaryCount += 1;
+                            }
+						}
+						catch (Exception ex)
+						{
+							logger.LogException(LogLevel.Error, "Error sending summary email", ex);
+						}
+					}
+				}
+			}
+
+			if (EmailCount > 0)
+			{
+				logger.Info(EmailCount.ToString() + " " + documentName + " Approval Emails were sent.");
+			}
+			if (SummaryCount > 0)
+			{
+				logger.Info(SummaryCount.ToString() + " Summary Report emails were sent.");
 			}
 		}
 
