@@ -1,7 +1,7 @@
 // The purchase requisition engine: the members of CacheEngine the requisition site (007) calls. On
 // that site PeriodicRefresh rebuilds the cache of requisition items awaiting each registered user's
-// release codes (through the user's filters); approvals and rejections go to SAP with the user's
-// credentials and are logged in tblApprovalLog.
+// release codes (through the user's filters) and e-mails them as their My Settings ask; approvals and
+// rejections go to SAP with the user's credentials and are logged in tblApprovalLog.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -27,7 +27,8 @@ namespace BLayer
 		/// <summary>
 		/// The requisition site's refresh: the items each polled release code/group is due for, and
 		/// those it is still to come for (the pipeline), with their account assignments, texts and
-		/// services; then one link per registered user whose filter for the code matches the item.
+		/// services; then one link per registered user whose filter for the code matches the item;
+		/// then the e-mails each user's My Settings ask for.
 		/// </summary>
 		private static bool RefreshPurchaseReqs()
 		{
@@ -61,11 +62,34 @@ namespace BLayer
 				LoadPurchaseReqDetails(data, prNumber);
 			}
 
+			// A link is notified when the previous refresh had it notified, or as MarkNotified says.
+			HashSet<string> notified = new HashSet<string>(Links("Notified = true").Select(LinkKey));
+			LinkPurchaseReqs(data, awaiting, string.Empty, (user, link) => MarkNotified(user) || notified.Contains(LinkKey(link)));
+
+			prData = data;
+			lastLoad = thisLoad;
+
+			Email email = new Email();
+			SendNotificationEmails<UserDS.LineItemDataTable>("Purchase Requisition", (user, unsent) => UserLinks(data.UserPO, $"UserId = {user.UserId} and IsApproved <> true and Pipeline <> true", unsent)
+				.Select(link => LinkedItems(data, $"UserId = {user.UserId} and PONumber = '{Q(link.PONumber)}' and IsApproved <> true and Pipeline <> true")).ToArray(),
+				(user, lines) => email.SendPurchaseReqApproverEmail(2, user, new[] { lines }), (user, requisitions) => email.SendPurchaseReqApproverEmail(3, user, requisitions),
+				(user, requisitions) => email.SendPurchaseReqApproverEmail(1, user, requisitions));
+			logger.Info("Purchase Requisition cache call to SAP ended");
+			return true;
+		}
+
+		/// <summary>
+		/// Links each registered user (of usersFilter, a further condition on the filters) whose filter
+		/// for an awaited code matches the item; notified(user, link) says whether a new due link counts
+		/// as notified (a pipeline link always does).
+		/// </summary>
+		private static void LinkPurchaseReqs(UserDS data, List<Tuple<UserDS.LineItemRow, PRReleaseData, bool>> awaiting, string usersFilter, Func<UserDS.tblUserRow, UserDS.UserPORow, bool> notified)
+		{
 			// Due links first: a user gets a pipeline link only for an item not due for him.
 			foreach (Tuple<UserDS.LineItemRow, PRReleaseData, bool> item in awaiting.OrderBy(a => a.Item3))
 			{
 				string link = $"PONumber = '{Q(item.Item1.PRNumber)}' and Item = '{Q(item.Item1.Item)}' and UserId = ";
-				foreach (UserDS.tblUserFilterRow filter in cachedData.tblUserFilter.Select($"ReleaseCode = '{Q(item.Item2.ReleaseCode)}' and ReleaseGroup = '{Q(item.Item2.ReleaseGroup)}'"))
+				foreach (UserDS.tblUserFilterRow filter in cachedData.tblUserFilter.Select($"ReleaseCode = '{Q(item.Item2.ReleaseCode)}' and ReleaseGroup = '{Q(item.Item2.ReleaseGroup)}'" + usersFilter))
 				{
 					UserDS.tblUserRow user = cachedData.tblUser.FindByUserId(filter.UserId);
 					if (user == null || !PurchaseReqFilterMatches(filter, item.Item1)
@@ -75,14 +99,12 @@ namespace BLayer
 					userPR.PONumber = item.Item1.PRNumber;
 					userPR.Item = item.Item1.Item;
 					userPR.Pipeline = item.Item3;
+					userPR.Notified = item.Item3 || notified(user, userPR);
 				}
 			}
-
-			prData = data;
-			lastLoad = thisLoad;
-			logger.Info("Purchase Requisition cache call to SAP ended");
-			return true;
 		}
+
+		private static string LinkKey(UserDS.UserPORow link) => string.Join("|", link.PONumber, link.Item, link.UserId, link.ReleaseCode, link.Pipeline);
 
 		/// <summary>A cache row for a requisition item as SAP lists it for release, with its service lines.</summary>
 		private static UserDS.LineItemRow AddPurchaseReqItem(UserDS data, BapiGetItemsPR.BAPIEBANC item)
@@ -198,12 +220,19 @@ namespace BLayer
 			lineItems = new UserDS.LineItemDataTable();
 			UserDS data = prData;
 			if (!Loaded || data == null) return false;
+			lineItems = LinkedItems(data, linkFilter);
+			return lineItems.Count > 0;
+		}
+
+		private static UserDS.LineItemDataTable LinkedItems(UserDS data, string linkFilter)
+		{
+			UserDS.LineItemDataTable lineItems = new UserDS.LineItemDataTable();
 			foreach (UserDS.UserPORow link in Links(linkFilter))
 			{
 				if (lineItems.FindByPRNumberItem(link.PONumber, link.Item) == null)
 					lineItems.ImportRow(data.LineItem.FindByPRNumberItem(link.PONumber, link.Item));
 			}
-			return lineItems.Count > 0;
+			return lineItems;
 		}
 
 		private static UserDS.UserPORow[] Links(string filter)

@@ -13,8 +13,8 @@ namespace BLayer
 {
 	/// <summary>
 	/// The service entry sheet engine (site ExpressServiceEntry): caches the entry sheets awaiting the
-	/// release codes the users' filters name, lists them per user, reads one with its purchase order
-	/// and releases it in SAP with the user's own logon.
+	/// release codes the users' filters name, lists them per user, e-mails the users noted on them,
+	/// reads one with its purchase order and releases it in SAP with the user's own logon.
 	/// </summary>
 	public partial class CacheEngine
 	{
@@ -24,12 +24,17 @@ namespace BLayer
 		/// </summary>
 		internal static SortedList<string, EntrySheet> EntrySheetList = new SortedList<string, EntrySheet>();
 		private static List<ReleaseStep> releaseSteps;
+		/// <summary>
+		/// The notes of the cached sheets ("sheet|userId") e-mailed to the user, or counting as
+		/// notified (MarkNotified); each refresh keeps those of its notes.
+		/// </summary>
+		private static HashSet<string> notifiedEntrySheetUsers = new HashSet<string>();
 
 		/// <summary>
 		/// The refresh of the SE site: for each release code/group pair of the users' filters, the
 		/// sheets that await that code (BAPI_ENTRYSHEET_GETLIST). New sheets, and sheets whose release
 		/// status changed, are read again; every filter user of the pair is noted on the sheet; sheets
-		/// no longer listed leave the cache.
+		/// no longer listed leave the cache. Then the e-mails each user's My Settings ask for.
 		/// </summary>
 		private static bool RefreshEntrySheets()
 		{
@@ -41,6 +46,7 @@ namespace BLayer
 
 			string run = Guid.NewGuid().ToString();
 			Dictionary<string, List<UserNotified>> notified = new Dictionary<string, List<UserNotified>>();
+			HashSet<string> told = new HashSet<string>();
 			GetList.GetList sapSheets = new GetList.GetList();
 			sapSheets.Connection = SAPSettings.MasterConnection;
 			foreach (UserDS.tblReleaseCodeGroupRow releaseCodeGroup in cachedData.tblReleaseCodeGroup.Rows)
@@ -82,6 +88,11 @@ namespace BLayer
 							if (!notified[sheet.EntrySheetId].Exists(u => u.UserId == user.UserId))
 							{
 								notified[sheet.EntrySheetId].Add(new UserNotified(user.UserId, user.UserName, user.FirstName, user.LastName, UserNotified.NotifyType.Approver));
+								string note = sheet.EntrySheetId + "|" + user.UserId;
+								lock (EntrySheetList)
+								{
+									if (MarkNotified(user) || notifiedEntrySheetUsers.Contains(note)) told.Add(note);
+								}
 							}
 						}
 					}
@@ -102,9 +113,26 @@ namespace BLayer
 						sheet.UserNotifiedList = notified[sheet.EntrySheetId];
 					}
 				}
+				notifiedEntrySheetUsers = told;
 				logger.Info(EntrySheetList.Count + " service entry sheets await release.");
 			}
+			lastLoad = thisLoad;
+
+			Email email = new Email();
+			SendNotificationEmails<EntrySheet>("Service Entry Sheet", (user, unsent) => UserEntrySheets(notified, user.UserId, unsent),
+				(user, entrySheet) => email.SendEntrySheetApproverEmail(2, user, new[] { entrySheet }), (user, entrySheets) => email.SendEntrySheetApproverEmail(3, user, entrySheets),
+				(user, entrySheets) => email.SendEntrySheetApproverEmail(1, user, entrySheets));
 			return true;
+		}
+
+		/// <summary>The cached sheets the user is noted on; with unsent those not yet notified to him, which it marks notified.</summary>
+		private static EntrySheet[] UserEntrySheets(Dictionary<string, List<UserNotified>> notified, int userId, bool unsent)
+		{
+			lock (EntrySheetList)
+			{
+				return EntrySheetList.Values.Where(sheet => notified.ContainsKey(sheet.EntrySheetId) && notified[sheet.EntrySheetId].Exists(u => u.UserId == userId)
+					&& (!unsent || notifiedEntrySheetUsers.Add(sheet.EntrySheetId + "|" + userId))).ToArray();
+			}
 		}
 
 		/// <summary>

@@ -357,5 +357,22 @@ namespace BLayer
 
             logger.Debug("Forward PO Email sent to " + userTo.EmailAddress + " from user =" + userFrom.UserName);
         }
+
+        /// <summary>
+        /// Sends an approver the documents' XML (requisitions or entry sheets) through the template:
+        /// MsgType 2 one document awaiting him, 3 those new to him (instead of one each), 1 his
+        /// periodic summary, after which the run is recorded for him. His additional recipients of
+        /// the kind are copied.
+        /// </summary>
+        private void SendApproverEmail(int msgType, UserDS.tblUserRow user, int count, string documents, string template, string subject)
+        {
+            StringBuilder sbRawBody = new StringBuilder("<Msg>" + BuildXml("MsgType", msgType.ToString()) + BuildXml("Count", count.ToString()) + BuildSystemInfo() + BuildUserInfo(user) + documents + "</Msg>");
+            Send(user.EmailAddress, GetAdditionalEmailRecipients(user.UserId, msgType == 1 ? AdditionalEmailActionType.PeriodSummaryEmail : AdditionalEmailActionType.ApprovalEmail), subject, BuildEmail(template, sbRawBody));
+            logger.Debug(template + " (type " + msgType + ") sent to " + user.EmailAddress + ". UserId=" + user.UserId);
+            if (msgType == 1)
+            {
+                new User().UpdateLastSummaryRun(user.UserId);
+            }
+        }
     }
 }

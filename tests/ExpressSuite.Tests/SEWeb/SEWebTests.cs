@@ -53,7 +53,7 @@ namespace ExpressSuite.Tests.SEWeb
             try
             {
                 Browser.Sql("INSERT INTO tblUserFilter (UserId, ReleaseCode, ReleaseGroup, FilterRangeId) VALUES (@p0, 'S1', 'SE', 0)", userId);
-                Assert.Equal("4 service entry sheets await release.", Refresh()); // 1000000001 and 1000000003-05 await S1
+                Assert.Equal("5 service entry sheets await release.", Refresh()); // 1000000001, 1000000003-05 and 1000000007 await S1
             }
             finally
             {
