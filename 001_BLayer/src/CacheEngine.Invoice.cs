@@ -194,6 +194,27 @@ namespace BLayer
 		}
 
 		/// <summary>
+		/// RefreshUserFilters on the invoice site: the users concerned noted again on each cached
+		/// invoice; an invoice new to the user counts as told.
+		/// </summary>
+		private static void RefreshUserBlockedInvoices(int userId)
+		{
+			Dictionary<string, Tuple<string, string, List<string>>> purchaseOrders = new Dictionary<string, Tuple<string, string, List<string>>>();
+			UserProfile.tblUserDataTable registered = new User().GetRegisteredUsersList();
+			List<Invoice> invoices;
+			lock (InvoiceList) invoices = InvoiceList.Values.ToList();
+			foreach (Invoice invoice in invoices)
+			{
+				bool noted = invoice.UserNotifiedList.Exists(u => u.UserId == userId);
+				invoice.UserNotifiedList = NotifiedUsers(invoice, registered, purchaseOrders);
+				if (!noted && invoice.UserNotifiedList.Exists(u => u.UserId == userId))
+				{
+					notifiedInvoiceUsers.Add(invoice.InvoiceIdfiscalYear + "|" + userId);
+				}
+			}
+		}
+
+		/// <summary>
 		/// E-mails each registered user noted on the invoice once, within his notification hours and
 		/// unless he suppresses notifications; on the first load the users count as told.
 		/// </summary>

@@ -25,6 +25,12 @@ namespace BLayer
 		private static UserDS prData;
 
 		/// <summary>
+		/// The items of prData each polled release code/group is due for, or still to come for (the
+		/// pipeline), which RefreshUserFilters matches a user's filters against again.
+		/// </summary>
+		private static List<Tuple<UserDS.LineItemRow, PRReleaseData, bool>> prAwaiting;
+
+		/// <summary>
 		/// The requisition site's refresh: the items each polled release code/group is due for, and
 		/// those it is still to come for (the pipeline), with their account assignments, texts and
 		/// services; then one link per registered user whose filter for the code matches the item;
@@ -67,6 +73,7 @@ namespace BLayer
 			LinkPurchaseReqs(data, awaiting, string.Empty, (user, link) => MarkNotified(user) || notified.Contains(LinkKey(link)));
 
 			prData = data;
+			prAwaiting = awaiting;
 			lastLoad = thisLoad;
 
 			Email email = new Email();
@@ -105,6 +112,27 @@ namespace BLayer
 		}
 
 		private static string LinkKey(UserDS.UserPORow link) => string.Join("|", link.PONumber, link.Item, link.UserId, link.ReleaseCode, link.Pipeline);
+
+		/// <summary>
+		/// RefreshUserFilters on the requisition site: the user's links matched again against the items
+		/// of the last refresh; a link he had keeps its notified and approved state, a new one counts as
+		/// notified.
+		/// </summary>
+		private static void RefreshUserPurchaseReqs(int userId)
+		{
+			UserDS data = prData;
+			if (data == null) return;
+			lock (data.UserPO)
+			{
+				UserDS.UserPORow[] links = (UserDS.UserPORow[])data.UserPO.Select($"UserId = {userId}");
+				HashSet<string> unsent = new HashSet<string>(links.Where(l => !l.Notified).Select(LinkKey)), approved = new HashSet<string>(links.Where(l => l.IsApproved).Select(LinkKey));
+				foreach (UserDS.UserPORow link in links)
+					data.UserPO.Rows.Remove(link);
+				LinkPurchaseReqs(data, prAwaiting, $" and UserId = {userId}", (user, link) => !unsent.Contains(LinkKey(link)));
+				foreach (UserDS.UserPORow link in data.UserPO.Select($"UserId = {userId}"))
+					link.IsApproved = approved.Contains(LinkKey(link));
+			}
+		}
 
 		/// <summary>A cache row for a requisition item as SAP lists it for release, with its service lines.</summary>
 		private static UserDS.LineItemRow AddPurchaseReqItem(UserDS data, BapiGetItemsPR.BAPIEBANC item)

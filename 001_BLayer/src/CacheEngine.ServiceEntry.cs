@@ -136,6 +136,36 @@ namespace BLayer
 		}
 
 		/// <summary>
+		/// RefreshUserFilters on the SE site: the user noted again on each cached sheet whose due code
+		/// his filters hold (as the refresh lists it); a sheet new to him counts as notified.
+		/// </summary>
+		private static void RefreshUserEntrySheets(int userId)
+		{
+			UserDS.tblUserRow user = cachedData.tblUser.FindByUserId(userId);
+			lock (EntrySheetList)
+			{
+				foreach (EntrySheet entrySheet in EntrySheetList.Values)
+				{
+					List<UserNotified> notes = entrySheet.UserNotifiedList;
+					bool noted = notes.RemoveAll(u => u.UserId == userId) > 0;
+					string note = entrySheet.EntrySheetId + "|" + userId;
+					if (user != null && ReleasableCodes(entrySheet, code => HoldsReleaseCode(userId, code)).Count > 0)
+					{
+						notes.Add(new UserNotified(user.UserId, user.UserName, user.FirstName, user.LastName, UserNotified.NotifyType.Approver));
+						if (!noted)
+						{
+							notifiedEntrySheetUsers.Add(note);
+						}
+					}
+					else
+					{
+						notifiedEntrySheetUsers.Remove(note);
+					}
+				}
+			}
+		}
+
+		/// <summary>
 		/// Reads a sheet with its services, account assignments and texts (BAPI_ENTRYSHEET_GETDETAIL)
 		/// and its release state; null when SAP reports an error.
 		/// </summary>

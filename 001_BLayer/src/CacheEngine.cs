@@ -1158,8 +1158,13 @@ namespace BLayer
 						}
 					}
 				}
-					
-				lock (cachedData.UserPO) 
+
+				// The engine the site runs re-matches its own cache, picked as PeriodicRefresh picks it.
+				string application = ServiceHelper.ApplicationName();
+				if (application == "ExpressServiceEntry") RefreshUserEntrySheets(UserId);
+				else if (application == "ExpressPR") RefreshUserPurchaseReqs(UserId);
+				else if (application == "ExpressRelease") RefreshUserBlockedInvoices(UserId);
+				else lock (cachedData.UserPO) 
 				{
 					// Mark this user's UserPO rows as not checked
 					foreach (DataRow userPOR in cachedData.UserPO.Select($"UserId = {UserId}"))

@@ -33,6 +33,47 @@ namespace ExpressSuite.Tests.PRWeb
             return items.Select(i => i.PRNumber + "/" + i.Item).ToArray();
         }
 
+        /// <summary>A registered user, as My Settings adds one, with a filter on the code of the group (plant and requested-by ranges as given).</summary>
+        private static UserProfile.tblUserRow Register(string name, string group, string plantFrom, string plantTo, string preqName)
+        {
+            UserProfile.tblUserRow user = new User().Insert(name, "Paul", "Lang", name + "@example.test", DateTime.Today, DateTime.Today.AddDays(1).AddSeconds(-1),
+                (int)SummaryFrequency.ApproveEmail, (int)User.Role.User, BLayerCommon.TimeZoneInfo.LocalTimeZone.StdName, "APPROVER1", false);
+            AddFilter(user, group, plantFrom, plantTo, preqName);
+            return user;
+        }
+
+        private static void AddFilter(UserProfile.tblUserRow user, string group, string plantFrom, string plantTo, string preqName) =>
+            new UserFilter().Insert(user.UserId, "R1", group, null, null, null, null, null, null, plantFrom, plantTo, null, null, null, null, null, null, null, null,
+                null, null, null, null, null, null, null, null, null, null, 0, null, null, null, null, null, null, preqName);
+
+        private static void Unregister(UserProfile.tblUserRow user)
+        {
+            new UserFilter().DeleteByUserId(user.UserId);
+            new User().DeleteByUserId(user.UserId, user.UserName);
+        }
+
+        [Fact]
+        public void AFilterChangeReachesTheQueueAtOnce()
+        {
+            // As Filters.aspx: the filter saved, then RefreshUserFilters through the site's Services.asmx.
+            UserProfile.tblUserRow user = Register("prwiden", "PR", "1200", "1200", null);
+            try
+            {
+                Assert.True(CacheEngine.RefreshUserFilters(user.UserId));
+                Assert.Contains("0010000002/00020", Queue(user.UserId));
+                Assert.DoesNotContain("0010000008/00010", Queue(user.UserId));
+                UserProfile.tblUserFilterRow filter = new UserFilter().GetByUserId(user.UserId)[0];
+                filter.SupplyingPlantFrom = "1000";
+                new UserFilter().Update(filter);
+                Assert.True(CacheEngine.RefreshUserFilters(user.UserId));
+                Assert.Contains("0010000008/00010", Queue(user.UserId));
+            }
+            finally
+            {
+                Unregister(user);
+            }
+        }
+
         [Fact]
         public void AnApproverIsEmailedOnceOfARequisitionNewToHim()
         {

@@ -40,6 +40,27 @@ namespace ExpressSuite.Tests.SEWeb
             InSite(() => CacheEngine.GetUsersQueueSummary(user.UserId).Rows.Cast<DataRow>().Select(r => (string)r["EntrySheetId"]).ToArray());
 
         [Fact]
+        public void AFilterChangeReachesTheQueueAtOnce()
+        {
+            UserProfile.tblUserRow user = fixture.Approver2;
+            Assert.DoesNotContain("1000000001", Queue(user));
+            // As Filters.aspx: the filter saved, then RefreshUserFilters through the site's Services.asmx.
+            new UserFilter().Insert(user.UserId, "S1", "SE", null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null,
+                null, null, null, null, null, null, null, null, null, null, 0, null, null, null, null, null, null, null);
+            try
+            {
+                Assert.True(InSite(() => CacheEngine.RefreshUserFilters(user.UserId)));
+                Assert.Contains("1000000001", Queue(user));
+            }
+            finally
+            {
+                new UserFilter().DeleteByUserFilterId(new UserFilter().GetByUserId(user.UserId).Single(f => f.ReleaseCode == "S1").UserFilterId);
+                InSite(() => CacheEngine.RefreshUserFilters(user.UserId));
+            }
+            Assert.DoesNotContain("1000000001", Queue(user));
+        }
+
+        [Fact]
         public void AnApproverIsEmailedOnceOfASheetNewToHim()
         {
             EntrySheet entrySheet;
