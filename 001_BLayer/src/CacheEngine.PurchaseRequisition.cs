@@ -199,6 +199,7 @@ namespace BLayer
 						row.GLAcc = account.G_L_Acct;
 						row.CostCentre = account.Cost_Ctr;
 						row.BusArea = account.Bus_Area;
+						row.OrderNo = account.Order_No;
 						break;
 					}
 				}

@@ -792,11 +792,18 @@ SAPConnectorCommon.DDSHRETVALTable retValTable = new SAPConnectorCommon.DDSHRETV
 
 		#endregion
 
+        /// <summary>
+        /// The description field of the first row of the SAP table the query (an RFC_READ_TABLE
+        /// option) selects; empty when none does.
+        /// </summary>
         public static string GetRealTimeDataText(string inputQuery, string tableName, string descriptionField)
         {
             try
             {
-                
+                foreach (string row in new ReadTableHelper().CallReadRFCTable(tableName, new List<string> { descriptionField }, new List<string> { inputQuery }))
+                {
+                    return row.Split('~')[0].Trim();
+                }
                 return string.Empty;
             }
             catch (Exception ex)

@@ -223,7 +223,7 @@ namespace SapSystem
                 + " C_AMT_BAPI:PREIS PRICE_UNIT:PEINH CURRENCY:WAERS ACCTASSCAT:KNTTP")));
             if (call.Import("ACCOUNT_ASSIGNMENT") == "X")
                 call.Table("REQUISITION_ACCOUNT_ASSIGNMENT").AddRange(Table("EBKN").Where(k => Same(k.Text("BANFN"), number)).Select(k =>
-                    Map(k, "PREQ_NO:BANFN PREQ_ITEM:BNFPO SERIAL_NO:ZEBKN G_L_ACCT:SAKTO BUS_AREA:GSBER COST_CTR:KOSTL")));
+                    Map(k, "PREQ_NO:BANFN PREQ_ITEM:BNFPO SERIAL_NO:ZEBKN G_L_ACCT:SAKTO BUS_AREA:GSBER COST_CTR:KOSTL ORDER_NO:AUFNR")));
             if (call.Import("ITEM_TEXTS") == "X")
                 call.Table("REQUISITION_TEXT").AddRange(items.SelectMany(i => Texts("EBAN", i.Text("BANFN") + i.Text("BNFPO")).Select(t =>
                     Map(t, "TEXT_ID:TDID TEXT_FORM:TDFORMAT TEXT_LINE:TDLINE", "PREQ_NO", i.Text("BANFN"), "PREQ_ITEM", i.Text("BNFPO")))));

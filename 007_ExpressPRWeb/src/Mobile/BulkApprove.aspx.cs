@@ -75,14 +75,14 @@ namespace Express.PR.Web.Mobile
             set { this.PageStore[this, "LineItemDetails"] = value; }
         }
         /// <summary>
-        /// Reads only the first row, so it assumes every row in LineItemDetails carries the same
-        /// OverallRelease flag and that the table is not empty; an empty table throws here.
+        /// The flag of the requested requisition, read from its rows in LineItemDetails (a
+        /// requisition's items all carry the same one).
         /// </summary>
         public Boolean IsOverallRelease
         {
             get
             {
-                return LineItemDetails[0].OverallRelease == "X";
+                return LineItemDetails.Any(row => row.PRNumber == PRNumber && row.OverallRelease == "X");
             }
         }
         public bool SupportsRejections
@@ -162,13 +162,14 @@ namespace Express.PR.Web.Mobile
                 else
                 {
                     // Loads the whole queue for the current user, not just this requisition; rows
-                    // for this PR are filtered out below with DataTable.Select.
-                    if (CacheEngine.GetUsersPurchaseReqs(CurrentUserQueue, out result))
+                    // for this PR are filtered out below with DataTable.Select. A requisition not in
+                    // the queue is not found.
+                    if (CacheEngine.GetUsersPurchaseReqs(CurrentUserQueue, out result) && result.Any(row => row.PRNumber == PRNumber))
                     {
                         LineItemDetails = result;
                         
                         // Must run after LineItemDetails is set, because IsOverallRelease reads
-                        // its first row.
+                        // the requisition's rows.
                         rptReleaseCode.DataSource = CacheEngine.GetAllowableApproveReleaseCodes(PRNumber, UserSession.UserDetails.UserId, IsAdminOrPowerUser, this.IsOverallRelease);
                         rptReleaseCode.DataBind();
                     }

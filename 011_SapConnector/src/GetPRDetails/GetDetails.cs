@@ -71,6 +71,7 @@ namespace GetPRDetails {
 		[RfcField(AbapName = "G_L_ACCT", RfcType = RFCTYPE.RFCTYPE_CHAR, Length = 10, Length2 = 20)] public string G_L_Acct { get; set; }
 		[RfcField(AbapName = "BUS_AREA", RfcType = RFCTYPE.RFCTYPE_CHAR, Length = 4, Length2 = 8)] public string Bus_Area { get; set; }
 		[RfcField(AbapName = "COST_CTR", RfcType = RFCTYPE.RFCTYPE_CHAR, Length = 10, Length2 = 20)] public string Cost_Ctr { get; set; }
+		[RfcField(AbapName = "ORDER_NO", RfcType = RFCTYPE.RFCTYPE_CHAR, Length = 12, Length2 = 24)] public string Order_No { get; set; }
 	}
 
 	/// <summary>Requisition item text line.</summary>

@@ -5,6 +5,7 @@ using System.Text;
 using BLayer;
 using BLayerCommon;
 using Common.Utility;
+using Common.Web.Storage;
 using ExpressSuite.Tests.BLayer;
 using Xunit;
 using Channel = BLayerCommon.CacheEngineBase.Channel;
@@ -24,6 +25,13 @@ namespace ExpressSuite.Tests.PRWeb
         public PRPageTests(PurchaseReqFixture fixture)
         {
             this.fixture = fixture;
+        }
+
+        /// <summary>Mobile/BulkApprove.aspx, its page state kept in a store of its own (there is no session here).</summary>
+        private class BulkPage : Express.PR.Web.Mobile.BulkApprove
+        {
+            public BulkPage() { ID = "BulkApprove"; }
+            protected override void LoadPageStore() => pageStore = new PageStore("/pr/mobile/bulkapprove.aspx");
         }
 
         private static string[] Queue(int userId)
@@ -53,6 +61,34 @@ namespace ExpressSuite.Tests.PRWeb
         }
 
         [Fact]
+        public void TheMobileBulkPageTakesTheOverallFlagFromTheRequestedRequisitionAndReleasesIt()
+        {
+            UserProfile.tblUserRow user = Register("prlang", "PR", null, null, "LANG");
+            try
+            {
+                AddFilter(user, "RG", null, null, "LANG");
+                Assert.True(CacheEngine.PeriodicRefresh());
+                // Page_Load keeps the user's queue: the item-wise requisition first, the overall one behind it.
+                UserDS.LineItemDataTable queue;
+                Assert.True(CacheEngine.GetUsersPurchaseReqs(user.UserId, out queue));
+                Assert.Equal(new[] { "0010000008/00010", "0010000009/00010", "0010000009/00020" }, queue.Select(i => i.PRNumber + "/" + i.Item));
+                BulkPage page = new BulkPage { PRNumber = "0010000009", LineItemDetails = queue };
+                Assert.True(page.IsOverallRelease);
+                List<string> codes = CacheEngine.GetAllowableApproveReleaseCodes(page.PRNumber, user.UserId, false, page.IsOverallRelease);
+                Assert.Equal(new[] { "R1" }, codes);
+                List<ValidationMsg> msgs;
+                Assert.True(new CacheEngine().ApproveOverallPurchaseReq(page.PRNumber, out msgs, "APPROVER1", "approve1", user, AuthMethod.UserNamePwd, null,
+                    Channel.MOBILE, "fine", codes), string.Join("; ", msgs.Select(m => m.Message)));
+                page.PRNumber = "0010000008";
+                Assert.False(page.IsOverallRelease);
+            }
+            finally
+            {
+                Unregister(user);
+            }
+        }
+
+        [Fact]
         public void AFilterChangeReachesTheQueueAtOnce()
         {
             // As Filters.aspx: the filter saved, then RefreshUserFilters through the site's Services.asmx.
@@ -72,6 +108,15 @@ namespace ExpressSuite.Tests.PRWeb
             {
                 Unregister(user);
             }
+        }
+
+        [Fact]
+        public void AnItemShowsTheInternalOrderOfItsAccountAssignmentWithItsDescription()
+        {
+            UserDS.LineItemRow item;
+            Assert.True(CacheEngine.GetUserPurchReqItem(fixture.Releaser1.UserId, "0010000008", "00010", out item));
+            Assert.Equal("000000400001", item.OrderNo);
+            Assert.Equal("Trade fair Cologne 2027", new Express.PR.Web.Mobile.PRApprove().OrderDescription(item.OrderNo));
         }
 
         [Fact]
