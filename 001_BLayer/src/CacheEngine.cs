@@ -700,7 +700,7 @@ namespace BLayer
 
 			foreach (UserDS.tblUserRow user in cachedData.tblUser.Rows)
 			{
-				logger.Debug(string.Format("UserEmails tzTimeofDay:{0} notifFromTOD:{1} usernotiftoTOD:{2} userIsLastSumNull:{3} user:{4}", BLayerCommon.TimeZoneInfo.GetTzFromLocalTime(user.TimeZone).TimeOfDay, user.NotificationsFrom.TimeOfDay, user.NotificationsTo.TimeOfDay, user.IsLastSummaryRunNull(), user.EmailAddress));
+				logger.Debug(string.Format("UserEmails tzTimeofDay:{0} notifFromTOD:{1} usernotiftoTOD:{2} userIsLastSumNull:{3} user:{4}", BLayerCommon.TimeZoneInfo.GetTzFromLocalTime(user.TimeZone).TimeOfDay, user["NotificationsFrom"], user["NotificationsTo"], user.IsLastSummaryRunNull(), user.EmailAddress));
 
 				// Approval emails are sent only when notifications are not suppressed and the
 				// user's local time of day falls between NotificationsFrom and

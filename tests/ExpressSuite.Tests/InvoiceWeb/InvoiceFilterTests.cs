@@ -24,13 +24,13 @@ namespace ExpressSuite.Tests.InvoiceWeb
         [Fact]
         public void AFilterChangeReachesTheQueueAtOnceAndMailsNobody()
         {
-            // Invoice 5105600001 of vendor 100001 is blocked on PO 4500000001, released with P2.
+            // Invoice 5105600001 of vendor 100001 is blocked on PO 4500000001, released with P1 (first).
             User users = new User();
             UserProfile.tblUserRow user = users.Insert("invoice5", "Iris", "Rech", "invoice5@example.test", DateTime.Today, DateTime.Today.AddDays(1).AddSeconds(-1),
                 (int)SummaryFrequency.ApproveEmail, (int)User.Role.User, BLayerCommon.TimeZoneInfo.LocalTimeZone.StdName, "APPROVER1", false);
             try
             {
-                new UserFilter().Insert(user.UserId, "P2", "PO", null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null,
+                new UserFilter().Insert(user.UserId, "P1", "PO", null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null,
                     null, null, null, null, null, null, "100009", "100009", null, null, 0, null, null, null, null, null, null, null);
                 Assert.True(CacheEngine.PeriodicRefresh());
                 Assert.DoesNotContain("51056000012026", Queue(user.UserId));

@@ -33,10 +33,11 @@ namespace ExpressSuite.Tests.PRWeb
             new Browser().Get(new Uri(Root, "Resources/DummyPage.aspx?1=1").ToString()); // the site learns its address from a request
             Assert.Equal("ExpressPR", Browser.Soap("ApplicationName", "", Root));
 
-            // A registered approver with a filter on release code R1 of group PR, which requisition 0010000002 awaits.
+            // A registered approver with a filter on release code R1 of group PR, which requisition 0010000002 awaits;
+            // his notifications suppressed, as the host has no mail server to send them to.
             string name = "p" + Guid.NewGuid().ToString("N").Substring(0, 8);
             Browser.Sql("INSERT INTO tblUser (UserName, FirstName, LastName, EmailAddress, SAPUserName, RoleId, IsRegistered, AccountStatus, PwdFailedCount, NotificationsFrom, NotificationsTo, SummaryFrequencyId, SuppressNotifications, TimeZone) "
-                + "VALUES (@p0, 'Req', 'Approver', @p1, 'APPROVER1', 0, 1, 0, 0, @p2, @p3, 4, 0, 'UTC')", name, name + "@example.test", new DateTime(2000, 1, 1), new DateTime(2000, 1, 1, 23, 59, 59));
+                + "VALUES (@p0, 'Req', 'Approver', @p1, 'APPROVER1', 0, 1, 0, 0, @p2, @p3, 4, 1, 'UTC')", name, name + "@example.test", new DateTime(2000, 1, 1), new DateTime(2000, 1, 1, 23, 59, 59));
             object userId = Browser.Sql("SELECT UserId FROM tblUser WHERE UserName = @p0", name);
             try
             {
