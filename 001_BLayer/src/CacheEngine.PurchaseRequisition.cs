@@ -1,7 +1,7 @@
 // The purchase requisition engine: the members of CacheEngine the requisition site (007) calls. On
 // that site PeriodicRefresh rebuilds the cache of requisition items awaiting each registered user's
-// release codes (through the user's filters); approvals and rejections go to SAP with the user's
-// credentials and are logged in tblApprovalLog.
+// release codes (through the user's filters) and e-mails them as their My Settings ask; approvals and
+// rejections go to SAP with the user's credentials and are logged in tblApprovalLog.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -25,9 +25,16 @@ namespace BLayer
 		private static UserDS prData;
 
 		/// <summary>
+		/// The items of prData each polled release code/group is due for, or still to come for (the
+		/// pipeline), which RefreshUserFilters matches a user's filters against again.
+		/// </summary>
+		private static List<Tuple<UserDS.LineItemRow, PRReleaseData, bool>> prAwaiting;
+
+		/// <summary>
 		/// The requisition site's refresh: the items each polled release code/group is due for, and
 		/// those it is still to come for (the pipeline), with their account assignments, texts and
-		/// services; then one link per registered user whose filter for the code matches the item.
+		/// services; then one link per registered user whose filter for the code matches the item;
+		/// then the e-mails each user's My Settings ask for.
 		/// </summary>
 		private static bool RefreshPurchaseReqs()
 		{
@@ -61,11 +68,35 @@ namespace BLayer
 				LoadPurchaseReqDetails(data, prNumber);
 			}
 
+			// A link is notified when the previous refresh had it notified, or as MarkNotified says.
+			HashSet<string> notified = new HashSet<string>(Links("Notified = true").Select(LinkKey));
+			LinkPurchaseReqs(data, awaiting, string.Empty, (user, link) => MarkNotified(user) || notified.Contains(LinkKey(link)));
+
+			prData = data;
+			prAwaiting = awaiting;
+			lastLoad = thisLoad;
+
+			Email email = new Email();
+			SendNotificationEmails<UserDS.LineItemDataTable>("Purchase Requisition", (user, unsent) => UserLinks(data.UserPO, $"UserId = {user.UserId} and IsApproved <> true and Pipeline <> true", unsent)
+				.Select(link => LinkedItems(data, $"UserId = {user.UserId} and PONumber = '{Q(link.PONumber)}' and IsApproved <> true and Pipeline <> true")).ToArray(),
+				(user, lines) => email.SendPurchaseReqApproverEmail(2, user, new[] { lines }), (user, requisitions) => email.SendPurchaseReqApproverEmail(3, user, requisitions),
+				(user, requisitions) => email.SendPurchaseReqApproverEmail(1, user, requisitions));
+			logger.Info("Purchase Requisition cache call to SAP ended");
+			return true;
+		}
+
+		/// <summary>
+		/// Links each registered user (of usersFilter, a further condition on the filters) whose filter
+		/// for an awaited code matches the item; notified(user, link) says whether a new due link counts
+		/// as notified (a pipeline link always does).
+		/// </summary>
+		private static void LinkPurchaseReqs(UserDS data, List<Tuple<UserDS.LineItemRow, PRReleaseData, bool>> awaiting, string usersFilter, Func<UserDS.tblUserRow, UserDS.UserPORow, bool> notified)
+		{
 			// Due links first: a user gets a pipeline link only for an item not due for him.
 			foreach (Tuple<UserDS.LineItemRow, PRReleaseData, bool> item in awaiting.OrderBy(a => a.Item3))
 			{
 				string link = $"PONumber = '{Q(item.Item1.PRNumber)}' and Item = '{Q(item.Item1.Item)}' and UserId = ";
-				foreach (UserDS.tblUserFilterRow filter in cachedData.tblUserFilter.Select($"ReleaseCode = '{Q(item.Item2.ReleaseCode)}' and ReleaseGroup = '{Q(item.Item2.ReleaseGroup)}'"))
+				foreach (UserDS.tblUserFilterRow filter in cachedData.tblUserFilter.Select($"ReleaseCode = '{Q(item.Item2.ReleaseCode)}' and ReleaseGroup = '{Q(item.Item2.ReleaseGroup)}'" + usersFilter))
 				{
 					UserDS.tblUserRow user = cachedData.tblUser.FindByUserId(filter.UserId);
 					if (user == null || !PurchaseReqFilterMatches(filter, item.Item1)
@@ -75,13 +106,32 @@ namespace BLayer
 					userPR.PONumber = item.Item1.PRNumber;
 					userPR.Item = item.Item1.Item;
 					userPR.Pipeline = item.Item3;
+					userPR.Notified = item.Item3 || notified(user, userPR);
 				}
 			}
+		}
 
-			prData = data;
-			lastLoad = thisLoad;
-			logger.Info("Purchase Requisition cache call to SAP ended");
-			return true;
+		private static string LinkKey(UserDS.UserPORow link) => string.Join("|", link.PONumber, link.Item, link.UserId, link.ReleaseCode, link.Pipeline);
+
+		/// <summary>
+		/// RefreshUserFilters on the requisition site: the user's links matched again against the items
+		/// of the last refresh; a link he had keeps its notified and approved state, a new one counts as
+		/// notified.
+		/// </summary>
+		private static void RefreshUserPurchaseReqs(int userId)
+		{
+			UserDS data = prData;
+			if (data == null) return;
+			lock (data.UserPO)
+			{
+				UserDS.UserPORow[] links = (UserDS.UserPORow[])data.UserPO.Select($"UserId = {userId}");
+				HashSet<string> unsent = new HashSet<string>(links.Where(l => !l.Notified).Select(LinkKey)), approved = new HashSet<string>(links.Where(l => l.IsApproved).Select(LinkKey));
+				foreach (UserDS.UserPORow link in links)
+					data.UserPO.Rows.Remove(link);
+				LinkPurchaseReqs(data, prAwaiting, $" and UserId = {userId}", (user, link) => !unsent.Contains(LinkKey(link)));
+				foreach (UserDS.UserPORow link in data.UserPO.Select($"UserId = {userId}"))
+					link.IsApproved = approved.Contains(LinkKey(link));
+			}
 		}
 
 		/// <summary>A cache row for a requisition item as SAP lists it for release, with its service lines.</summary>
@@ -148,6 +198,7 @@ namespace BLayer
 						row.GLAcc = account.G_L_Acct;
 						row.CostCentre = account.Cost_Ctr;
 						row.BusArea = account.Bus_Area;
+						row.OrderNo = account.Order_No;
 						break;
 					}
 				}
@@ -197,12 +248,19 @@ namespace BLayer
 			lineItems = new UserDS.LineItemDataTable();
 			UserDS data = prData;
 			if (!Loaded || data == null) return false;
+			lineItems = LinkedItems(data, linkFilter);
+			return lineItems.Count > 0;
+		}
+
+		private static UserDS.LineItemDataTable LinkedItems(UserDS data, string linkFilter)
+		{
+			UserDS.LineItemDataTable lineItems = new UserDS.LineItemDataTable();
 			foreach (UserDS.UserPORow link in Links(linkFilter))
 			{
 				if (lineItems.FindByPRNumberItem(link.PONumber, link.Item) == null)
 					lineItems.ImportRow(data.LineItem.FindByPRNumberItem(link.PONumber, link.Item));
 			}
-			return lineItems.Count > 0;
+			return lineItems;
 		}
 
 		private static UserDS.UserPORow[] Links(string filter)
