@@ -51,6 +51,7 @@ INSERT INTO tblSystemSetting (SettingKey, SettingValue) VALUES ('ExpressEmailCre
 INSERT INTO tblSystemSetting (SettingKey, SettingValue) VALUES ('SEND_CONFIRMATION_EMAIL_TO_CREATOR', 'True');
 INSERT INTO tblSystemSetting (SettingKey, SettingValue) VALUES ('ProcStatRejectedCode', '08');
 INSERT INTO tblSystemSetting (SettingKey, SettingValue) VALUES ('ReleaseStatusPORejected', '08');
+-- a PO forwarded to a user opens for him from the mail's link; the POs a summary mail lists
 INSERT INTO tblSystemSetting (SettingKey, SettingValue) VALUES ('AdminsCanViewAllPOs', 'True');
 INSERT INTO tblSystemSetting (SettingKey, SettingValue) VALUES ('PeriodicEmailPORecordLimit', '50');
 INSERT INTO tblReleaseIndicator (ReleaseInd) VALUES ('R');
