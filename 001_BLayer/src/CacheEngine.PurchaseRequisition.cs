@@ -238,6 +238,7 @@ namespace BLayer
 				&& SAPHelper.CheckFilter(SAPHelper.ApplyConversionExit(f.CostCentreFrom, 10), SAPHelper.ApplyConversionExit(f.CostCentreTo, 10), item.CostCentre)
 				&& SAPHelper.CheckFilter(SAPHelper.ApplyConversionExit(f.GLAccFrom, 10), SAPHelper.ApplyConversionExit(f.GLAccTo, 10), item.GLAcc)
 				&& SAPHelper.CheckFilter(f.BusinessAreaFrom, f.BusinessAreaTo, item.BusArea)
+				&& SAPHelper.CheckFilter(SAPHelper.ApplyConversionExit(f.OrderNoFrom, 12), SAPHelper.ApplyConversionExit(f.OrderNoTo, 12), item.OrderNo)
 				&& SAPHelper.CheckFilter(f.TrackingNoFrom, f.TrackingNoTo, item.TrackingNo)
 				&& SAPHelper.CheckFilter(f.MaterialGrpFrom, f.MaterialGrpTo, item.MaterialGroup);
 		}

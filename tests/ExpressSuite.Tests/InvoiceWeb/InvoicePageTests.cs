@@ -157,7 +157,7 @@ namespace ExpressSuite.Tests.InvoiceWeb
             HtmlGenericControl messages = (HtmlGenericControl)popup.FindControl("messages");
             Assert.Equal("msg msg-error", messages.Attributes["class"]);
             Assert.Contains("password", messages.InnerHtml);
-            Assert.Empty(Field<HtmlGenericControl>(line, "messagesummary").InnerHtml); // no "successfully approved"
+            Assert.Empty(Field<HtmlGenericControl>(line, "messagesummary").InnerHtml); // no success message
         }
 
         [Fact]

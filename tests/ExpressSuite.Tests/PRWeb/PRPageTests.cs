@@ -103,6 +103,15 @@ namespace ExpressSuite.Tests.PRWeb
                 new UserFilter().Update(filter);
                 Assert.True(CacheEngine.RefreshUserFilters(user.UserId));
                 Assert.Contains("0010000008/00010", Queue(user.UserId));
+                // An order range keeps the item charged to order 000000400001, another drops it.
+                filter.OrderNoFrom = filter.OrderNoTo = "400001";
+                new UserFilter().Update(filter);
+                Assert.True(CacheEngine.RefreshUserFilters(user.UserId));
+                Assert.Contains("0010000008/00010", Queue(user.UserId));
+                filter.OrderNoFrom = filter.OrderNoTo = "400002";
+                new UserFilter().Update(filter);
+                Assert.True(CacheEngine.RefreshUserFilters(user.UserId));
+                Assert.DoesNotContain("0010000008/00010", Queue(user.UserId));
             }
             finally
             {

@@ -182,7 +182,7 @@ namespace EvdaTor.Web
             else
             {
                 // Any other status shows the summary popup instead of the approval popup.
-                WriteValidationMsg(messagesummary, "The purchase requisition has successfully been approved");
+                WriteValidationMsg(messagesummary, "The invoice line has successfully been released");
                 SummaryPopup.Show();
             }
         }
