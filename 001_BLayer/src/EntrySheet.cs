@@ -190,8 +190,8 @@ namespace BLayer
             return text;
         }
         /// <summary>
-        /// The list is not cleared on this path, so results build up across repeated recalculations
-        /// and rely on the key check to avoid duplicates.
+        /// The list is cleared before the final strategy's codes are added, so each recalculation
+        /// lists only the codes still outstanding.
         /// </summary>
         private void ReCalcReleaseStatus()
         {
@@ -210,11 +210,12 @@ namespace BLayer
                 // is rather than cleared.
                 if (ReleaseFinal != null)
                 {
+                    OutstandingReleaseGrpCodes.Clear();
                     if (ReleasePosted == null)
                     {
                         // Nothing has been posted yet, so every non-null final code counts as
-                        // outstanding. This overload does not check for an existing key, so a code
-                        // already in the list, or the same code in two slots, makes Add throw.
+                        // outstanding. A code already in the list, or the same code in two slots,
+                        // is added only once.
                         AddReleaseGrpCode(GeneralReleaseInfo.Rel_Group, ReleaseFinal.Rel_Code1);
                         AddReleaseGrpCode(GeneralReleaseInfo.Rel_Group, ReleaseFinal.Rel_Code2);
                         AddReleaseGrpCode(GeneralReleaseInfo.Rel_Group, ReleaseFinal.Rel_Code3);
@@ -335,7 +336,7 @@ namespace BLayer
         /// </summary>
         public void AddReleaseGrpCode(string group, object code)
         {
-            if (code != null)
+            if (code != null && !this.OutstandingReleaseGrpCodes.ContainsKey(group + code.ToString()))
             {
                 this.OutstandingReleaseGrpCodes.Add((group + (code != null ? code.ToString() : null)), new ReleaseClassification(group, code.ToString()));
             }
