@@ -284,7 +284,7 @@ namespace BLayer
             {
                 // Plain string equality, so a null poNumber matches only entries whose PONumber is
                 // also null.
-                if (un.PONumber == poNumber)
+                if (un.PONumber == poNumber && un.UserName != excludeSAPUserName)
                 {
                     if (userJoin.Length > 0)
                     {
