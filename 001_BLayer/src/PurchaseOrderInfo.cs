@@ -63,8 +63,7 @@ namespace BLayer
 
             // Get Release Codes to find the next set of Approvers
             this.GetReleaseCodes();
-            // The returned approver list is discarded here. The call still reverses ChangesInfo in
-            // place, so ChangesInfo is left in oldest-first order after construction.
+            // The returned approver list is discarded here. The call does not reorder ChangesInfo.
             this.GetApprovedByList();
         }
 
@@ -482,9 +481,10 @@ namespace BLayer
             Hashtable duplicates = new Hashtable();
 
             //need to sort, oldest to newest
-            this.ChangesInfo.Reverse();
+            List<ChangePos> sortedChanges = new List<ChangePos>(this.ChangesInfo);
+            sortedChanges.Reverse();
 
-            foreach (ChangePos position in this.ChangesInfo)
+            foreach (ChangePos position in sortedChanges)
             {
 
                 if (position.FieldName == "FRGZU")
@@ -847,37 +847,37 @@ namespace BLayer
                 }
                 else
                 {
-                    // Compares against effectedReleaseInfo, not alreadyPosted. A null
-                    // effectedReleaseInfo throws here, and the catch returns an empty list.
-                    if ((effectedRelList[0].Rel_Code1 != string.Empty) && (effectedRelList[0].Rel_Code1 != effectedReleaseInfo.Rel_Code1) && (releaseCodes.Count == 0))
+                    // Compares against alreadyPosted. An empty list here throws, and the catch
+                    // returns an empty list.
+                    if ((effectedRelList[0].Rel_Code1 != string.Empty) && (effectedRelList[0].Rel_Code1 != alreadyPosted.Rel_Code1) && (releaseCodes.Count == 0))
                     {
                         releaseCodes.Add(effectedRelList[0].Rel_Code1);
                     }
-                    else if ((effectedRelList[0].Rel_Code2 != string.Empty) && (effectedRelList[0].Rel_Code2 != effectedReleaseInfo.Rel_Code2) && (releaseCodes.Count == 0))
+                    else if ((effectedRelList[0].Rel_Code2 != string.Empty) && (effectedRelList[0].Rel_Code2 != alreadyPosted.Rel_Code2) && (releaseCodes.Count == 0))
                     {
                         releaseCodes.Add(effectedRelList[0].Rel_Code2);
                     }
-                    else if ((effectedRelList[0].Rel_Code3 != string.Empty) && (effectedRelList[0].Rel_Code3 != effectedReleaseInfo.Rel_Code3) && (releaseCodes.Count == 0))
+                    else if ((effectedRelList[0].Rel_Code3 != string.Empty) && (effectedRelList[0].Rel_Code3 != alreadyPosted.Rel_Code3) && (releaseCodes.Count == 0))
                     {
                         releaseCodes.Add(effectedRelList[0].Rel_Code3);
                     }
-                    else if ((effectedRelList[0].Rel_Code4 != string.Empty) && (effectedRelList[0].Rel_Code4 != effectedReleaseInfo.Rel_Code4) && (releaseCodes.Count == 0))
+                    else if ((effectedRelList[0].Rel_Code4 != string.Empty) && (effectedRelList[0].Rel_Code4 != alreadyPosted.Rel_Code4) && (releaseCodes.Count == 0))
                     {
                         releaseCodes.Add(effectedRelList[0].Rel_Code4);
                     }
-                    else if ((effectedRelList[0].Rel_Code5 != string.Empty) && (effectedRelList[0].Rel_Code5 != effectedReleaseInfo.Rel_Code5) && (releaseCodes.Count == 0))
+                    else if ((effectedRelList[0].Rel_Code5 != string.Empty) && (effectedRelList[0].Rel_Code5 != alreadyPosted.Rel_Code5) && (releaseCodes.Count == 0))
                     {
                         releaseCodes.Add(effectedRelList[0].Rel_Code5);
                     }
-                    else if ((effectedRelList[0].Rel_Code6 != string.Empty) && (effectedRelList[0].Rel_Code6 != effectedReleaseInfo.Rel_Code6) && (releaseCodes.Count == 0))
+                    else if ((effectedRelList[0].Rel_Code6 != string.Empty) && (effectedRelList[0].Rel_Code6 != alreadyPosted.Rel_Code6) && (releaseCodes.Count == 0))
                     {
                         releaseCodes.Add(effectedRelList[0].Rel_Code6);
                     }
-                    else if ((effectedRelList[0].Rel_Code7 != string.Empty) && (effectedRelList[0].Rel_Code7 != effectedReleaseInfo.Rel_Code7) && (releaseCodes.Count == 0))
+                    else if ((effectedRelList[0].Rel_Code7 != string.Empty) && (effectedRelList[0].Rel_Code7 != alreadyPosted.Rel_Code7) && (releaseCodes.Count == 0))
                     {
                         releaseCodes.Add(effectedRelList[0].Rel_Code7);
                     }
-                    else if ((effectedRelList[0].Rel_Code8 != string.Empty) && (effectedRelList[0].Rel_Code8 != effectedReleaseInfo.Rel_Code8) && (releaseCodes.Count == 0))
+                    else if ((effectedRelList[0].Rel_Code8 != string.Empty) && (effectedRelList[0].Rel_Code8 != alreadyPosted.Rel_Code8) && (releaseCodes.Count == 0))
                     {
                         releaseCodes.Add(effectedRelList[0].Rel_Code8);
                     }
