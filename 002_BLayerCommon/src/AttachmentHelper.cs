@@ -182,8 +182,8 @@ namespace BLayerCommon
                 {
                     Doc.Append(row.GetString("LINE"));
                 }
-                // use ASCII content when no HEX content was returned.
-                ByteDocument = System.Text.Encoding.ASCII.GetBytes(Doc.ToString());
+                // use text content when no HEX content was returned.
+                ByteDocument = System.Text.Encoding.UTF8.GetBytes(Doc.ToString());
             }
             else
             {
@@ -308,7 +308,10 @@ namespace BLayerCommon
                 response.ContentType = "application/octet-stream";
                                                              
                 response.AddHeader("Content-Disposition", "attachment; filename=\"" + docName + "\"");
-                response.AddHeader("Content-Length", webResponse.ContentLength.ToString());
+                if (webResponse.ContentLength >= 0)
+                {
+                    response.AddHeader("Content-Length", webResponse.ContentLength.ToString());
+                }
 
                 int count;
 
