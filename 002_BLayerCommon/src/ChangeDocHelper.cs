@@ -138,12 +138,19 @@ namespace BLayerCommon
             ReadTableFuncNewVal.SetValue("OPTIONS", optionNewVal);
 
 
-            // Only CHANGENR (index 0) and VALUE_OLD (index 1) are read back in GetItemNewValue.
+            // CHANGENR (index 0) and VALUE_NEW (index 1) are read back in GetItemNewValue;
+            // TABNAME (2), FNAME (3) and TABKEY (4) identify the field within a change number.
             IRfcTable fieldNewVal = this.ReadTableFuncNewVal.GetTable("FIELDS");
             fieldNewVal.Append();
             fieldNewVal.SetValue("FIELDNAME", "CHANGENR");
             fieldNewVal.Append();
-            fieldNewVal.SetValue("FIELDNAME", "VALUE_OLD");
+            fieldNewVal.SetValue("FIELDNAME", "VALUE_NEW");
+            fieldNewVal.Append();
+            fieldNewVal.SetValue("FIELDNAME", "TABNAME");
+            fieldNewVal.Append();
+            fieldNewVal.SetValue("FIELDNAME", "FNAME");
+            fieldNewVal.Append();
+            fieldNewVal.SetValue("FIELDNAME", "TABKEY");
 
             ReadTableFuncNewVal.SetValue("FIELDS", fieldNewVal);
 
@@ -252,9 +259,8 @@ namespace BLayerCommon
                     ChangePos cPosValue = new ChangePos(recordsplit[0].Trim(), recordsplit[1].Trim(), recordsplit[2].Trim(), recordsplit[4].Trim(), recordsplit[3].Trim(), recordsplit[5].Trim(), sapUserName, MaxChangeNumber == recordsplit[0].Trim());
                     if (this.GetNewValue)
                     {
-                        // Returns the first row with the same change number, so several fields
-                        // changed under one change number all get the same value.
-                        cPosValue.NewValue = GetItemNewValue(recordsplit[0].Trim());
+                        // Matches the row with the same change number, table, field and key.
+                        cPosValue.NewValue = GetItemNewValue(recordsplit[0].Trim(), recordsplit[1].Trim(), recordsplit[2].Trim(), recordsplit[5].Trim());
                     }
                     cPos.Add(cPosValue);
                 }
@@ -266,12 +272,12 @@ namespace BLayerCommon
         /// <summary>
         /// Throws when no row matches rather than returning null.
         /// </summary>
-        public string GetItemNewValue(string changeNo)
+        public string GetItemNewValue(string changeNo, string tabName, string fName, string tabKey)
         {
             foreach (IRfcStructure rec in ReadTableFuncNewVal.GetTable("DATA"))
             {
                 string[] recordsplit = rec.GetString("WA").Split(new char[] { '|' });
-                if (recordsplit[0].Trim() == changeNo)
+                if (recordsplit[0].Trim() == changeNo && recordsplit[2].Trim() == tabName && recordsplit[3].Trim() == fName && recordsplit[4].Trim() == tabKey)
                 {
                     return recordsplit[1].Trim();
                 }
