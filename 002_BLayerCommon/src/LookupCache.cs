@@ -34,6 +34,8 @@ namespace BLayerCommon
         private static UserProfile.tblUserDataTable RegisteredUserSystemList;
         private static SortedList<string, DataTable> F4ListCache;
         private static BLayerCommon.Lookup[] lookupFieldsRequired;
+        private static readonly object _cacheLock = new object();
+        private static int _loading;
         
 
         /// <summary>
@@ -45,14 +47,14 @@ namespace BLayerCommon
         public static void LoadAllLookupCaches(Lookup[] lookupFields)
         {
             //Load again if null or last load is greater than 12 hours
-            if (_lookupCache == null || _lastLoad.AddHours(12) < DateTime.Now || _notFound)
+            if ((_lookupCache == null || _lastLoad.AddHours(12) < DateTime.Now || _notFound) && Interlocked.CompareExchange(ref _loading, 1, 0) == 0)
             {
 
                 // Kept in a static field because the thread start method takes no argument. The
                 // list from the latest triggering call is the one loaded.
                 lookupFieldsRequired = lookupFields;
 
-                Thread lookupCacheThread = new Thread(RunLookupCache);
+                Thread lookupCacheThread = new Thread(() => { try { RunLookupCache(); } finally { Interlocked.Exchange(ref _loading, 0); } });
                 lookupCacheThread.Start();
             }
         }
@@ -78,9 +80,12 @@ namespace BLayerCommon
                 {
                     return ret;
                 }
-                foreach (KeyValuePair<string, SortedList<string, string>> pair in _lookupCache)
+                lock (_cacheLock)
                 {
-                    ret.Add(pair.Key);
+                    foreach (KeyValuePair<string, SortedList<string, string>> pair in _lookupCache)
+                    {
+                        ret.Add(pair.Key);
+                    }
                 }
                 return ret;
             }
@@ -95,14 +100,17 @@ namespace BLayerCommon
             DataTable dt = new DataTable();
             dt.Columns.Add("Value");
             dt.Columns.Add("Description");
-            if (_lookupCache.ContainsKey(referenceType))
+            lock (_cacheLock)
             {
-                foreach (KeyValuePair<string, string> pair in _lookupCache[referenceType])
+                if (_lookupCache.ContainsKey(referenceType))
                 {
-                    DataRow dr = dt.NewRow();
-                    dr["Value"] = pair.Key;
-                    dr["Description"] = pair.Value;
-                    dt.Rows.Add(dr);
+                    foreach (KeyValuePair<string, string> pair in _lookupCache[referenceType])
+                    {
+                        DataRow dr = dt.NewRow();
+                        dr["Value"] = pair.Key;
+                        dr["Description"] = pair.Value;
+                        dt.Rows.Add(dr);
+                    }
                 }
             }
             return dt;
@@ -119,8 +127,11 @@ namespace BLayerCommon
         {
             _lastLoad = DateTime.Now;
             _notFound = false;
-            _lookupCache = new SortedList<string, SortedList<string, string>>();
-            F4ListCache = new SortedList<string, DataTable>();
+            lock (_cacheLock)
+            {
+                _lookupCache = new SortedList<string, SortedList<string, string>>();
+                F4ListCache = new SortedList<string, DataTable>();
+            }
             NLog.MDC.Set("LogGuid", Guid.NewGuid().ToString());
             logger.Info(Resources.BLayerCommon.LookupCache_RunLookupCache_Lookup_Cache_Start);
             //Build a full lookup table for all fields which require it
@@ -160,7 +171,7 @@ namespace BLayerCommon
         }
 
         /// <summary>
-        /// Recreates UsersListCache empty, then fills it together with the USER list keyed by
+        /// Recreates UsersListCache empty, then builds a filled copy, stored at the end, together with the USER list keyed by
         /// BNAME. When BNAME repeats, only the first row is kept. Missing name columns give empty
         /// names. The joined name is trimmed, so an empty first name and "Smith" give "Smith", not
         /// " Smith".
@@ -170,6 +181,7 @@ namespace BLayerCommon
             try
             {
                 BuildUserTable();
+                DataTable users = UsersListCache.Clone();
                
                 DataTable dt = new DataTable();
                 if (SystemSetting.GetSetting(SystemSetting.SettingKeyBoolean.F4CacheLookupV2))
@@ -204,12 +216,12 @@ namespace BLayerCommon
                         lkup.Add(row["BNAME"].ToString(), name);
 
                         //Add to user list as well
-                        DataRow newRow = UsersListCache.NewRow();
+                        DataRow newRow = users.NewRow();
                         newRow["SAPUserName"] = row["BNAME"].ToString();
                         newRow["FirstName"] = first;
                         newRow["LastName"] = last;
                         newRow["FullName"] = name;
-                        UsersListCache.Rows.Add(newRow);
+                        users.Rows.Add(newRow);
 
                     }
                 }
@@ -217,11 +229,15 @@ namespace BLayerCommon
                 // Replaces an existing USER entry. Every other loader uses Add, which throws on an
                 // existing key; that exception is logged and the list skipped. Input codes in the
                 // array must therefore be unique.
-                if (_lookupCache.ContainsKey(lookup.InputCodeFieldName))
+                lock (_cacheLock)
                 {
-                    _lookupCache.Remove(lookup.InputCodeFieldName);
+                    if (_lookupCache.ContainsKey(lookup.InputCodeFieldName))
+                    {
+                        _lookupCache.Remove(lookup.InputCodeFieldName);
+                    }
+                    _lookupCache.Add(lookup.InputCodeFieldName, lkup);
+                    UsersListCache = users;
                 }
-                _lookupCache.Add(lookup.InputCodeFieldName, lkup);
             }
             catch (Exception ex)
             {
@@ -323,7 +339,10 @@ namespace BLayerCommon
                 return BuildF4Table();
             }
 
-            return F4ListCache[inputCode];
+            lock (_cacheLock)
+            {
+                return F4ListCache[inputCode];
+            }
         }
 
         /// <summary>
@@ -434,8 +453,11 @@ SAPConnectorCommon.DDSHRETVALTable retValTable = new SAPConnectorCommon.DDSHRETV
 
                     // Nothing is stored when no rows return, so GetLookupDesc misses on this list
                     // and set _notFound.
-                    _lookupCache.Add(lookup.InputCodeFieldName, lkup );
-                    F4ListCache.Add(lookup.InputCodeFieldName, F4UserList);
+                    lock (_cacheLock)
+                    {
+                        _lookupCache.Add(lookup.InputCodeFieldName, lkup );
+                        F4ListCache.Add(lookup.InputCodeFieldName, F4UserList);
+                    }
                     logger.Debug("Call to load LoadLookupCacheOld finishes for " + lookup.InputCodeFieldName + ". Total found = " + lkup.Count.ToString());
                 }
                 else
@@ -534,8 +556,11 @@ SAPConnectorCommon.DDSHRETVALTable retValTable = new SAPConnectorCommon.DDSHRETV
                 }
 
                 // Stored even when empty, unlike the old path.
-                _lookupCache.Add(lookup.InputCodeFieldName, lkup);
-                F4ListCache.Add(lookup.InputCodeFieldName, F4List);
+                lock (_cacheLock)
+                {
+                    _lookupCache.Add(lookup.InputCodeFieldName, lkup);
+                    F4ListCache.Add(lookup.InputCodeFieldName, F4List);
+                }
                 logger.Debug("Call to load LoadLookupCacheNew finishes for " + lookup.InputCodeFieldName + ". Total found = " + lkup.Count.ToString());
             }
             catch (Exception ex)
@@ -561,15 +586,18 @@ SAPConnectorCommon.DDSHRETVALTable retValTable = new SAPConnectorCommon.DDSHRETV
                 return string.Empty;
             }
 
-            if (_lookupCache.ContainsKey(FieldName))
-            {                
-                if (_lookupCache[FieldName].ContainsKey(LookupCode))
-                {
-                    return _lookupCache[FieldName][LookupCode];
-                }
-                if (_lookupCache[FieldName].ContainsKey(SAPHelper.RemoveConversionExit(LookupCode)))
-                {
-                    return _lookupCache[FieldName][SAPHelper.RemoveConversionExit(LookupCode)];   
+            lock (_cacheLock)
+            {
+                if (_lookupCache.ContainsKey(FieldName))
+                {                
+                    if (_lookupCache[FieldName].ContainsKey(LookupCode))
+                    {
+                        return _lookupCache[FieldName][LookupCode];
+                    }
+                    if (_lookupCache[FieldName].ContainsKey(SAPHelper.RemoveConversionExit(LookupCode)))
+                    {
+                        return _lookupCache[FieldName][SAPHelper.RemoveConversionExit(LookupCode)];   
+                    }
                 }
             }
             _notFound = true;
