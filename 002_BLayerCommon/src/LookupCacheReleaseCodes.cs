@@ -85,7 +85,7 @@ namespace BLayerCommon
         {
             foreach (DataRow row in ReleaseGrpCodeList.Rows)
             {
-                if (row["ReleaseGroup"].ToString() == releaseGrp)
+                if (!row.IsNull("OverallRelease") && row["ReleaseGroup"].ToString() == releaseGrp)
                 {
                     return (bool)row["OverallRelease"];
                 }
