@@ -21,22 +21,27 @@ namespace BLayerCommon
 
         private static SortedList<String, String> GLAcctsList;
 
+        private static readonly object GLAcctsLock = new object();
+
         /// <summary>
         /// Returns the description, bracketed as " (text)" if asked, or empty when the account is
         /// not found or the call fails.
         /// </summary>
         public static string GetGLDescription(String glAcct, string companyCode, LayoutFormat format)
         {
-            if (GLAcctsList != null)
+            lock (GLAcctsLock)
             {
-                // Key joins company and account, e.g. "1000-400000".
-                if (GLAcctsList.ContainsKey(companyCode + "-" + glAcct))
+                if (GLAcctsList != null)
                 {
-                    return FormatResult(GLAcctsList[companyCode + "-" + glAcct], format);
+                    // Key joins company and account, e.g. "1000-400000".
+                    if (GLAcctsList.ContainsKey(companyCode + "-" + glAcct))
+                    {
+                        return FormatResult(GLAcctsList[companyCode + "-" + glAcct], format);
+                    }
                 }
-            }
 
-            if (GLAcctsList == null) GLAcctsList = new SortedList<string, string>(); ;
+                if (GLAcctsList == null) GLAcctsList = new SortedList<string, string>(); ;
+            }
 
             try
             {
@@ -80,8 +85,8 @@ namespace BLayerCommon
                     // in 56-65; a shorter line throws and ends the loop.
                     string glId = sResult.Substring(56, 10).Trim();
                     string glDesc = sResult.Substring(0, 50).Trim();
-                    // Lock guards concurrent adds but not the unlocked reads above.
-                    lock (GLAcctsList)
+                    // Lock guards concurrent adds and reads.
+                    lock (GLAcctsLock)
                     {
                         if (!GLAcctsList.ContainsKey(companyCode + "-" + glId))
                         {
@@ -96,13 +101,16 @@ namespace BLayerCommon
             }
 
             // An account missing after a fresh load triggers another full load on each call.
-            if (GLAcctsList.ContainsKey(companyCode + "-" + glAcct))
+            lock (GLAcctsLock)
             {
-                return FormatResult(GLAcctsList[companyCode + "-" + glAcct], format);
-            }
-            else
-            {
-                return String.Empty;
+                if (GLAcctsList.ContainsKey(companyCode + "-" + glAcct))
+                {
+                    return FormatResult(GLAcctsList[companyCode + "-" + glAcct], format);
+                }
+                else
+                {
+                    return String.Empty;
+                }
             }
         }
 
@@ -113,7 +121,10 @@ namespace BLayerCommon
         /// </summary>
         public static void ExpireCache()
         {
-            GLAcctsList = new SortedList<string, string>();
+            lock (GLAcctsLock)
+            {
+                GLAcctsList = new SortedList<string, string>();
+            }
         }
 
 
