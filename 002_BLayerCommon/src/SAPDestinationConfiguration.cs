@@ -18,7 +18,7 @@ namespace BLayerCommon
         public RfcConfigParameters GetParameters(string destinationName)
         {
             RfcConfigParameters parameters = new RfcConfigParameters();
-            parameters.Add("GWHOST", SAPConnDetails.Server);
+            parameters.Add("ASHOST", SAPConnDetails.Server);
             parameters.Add("GROUP", "PUBLIC");
             parameters.Add("SYSNR", SAPConnDetails.SystemNo);
             parameters.Add("USER", SAPConnDetails.SystemUser);
