@@ -234,14 +234,16 @@ namespace BLayerCommon
                 }
 
                 webRequest.Credentials = System.Net.CredentialCache.DefaultCredentials;
-                System.Net.HttpWebResponse webResponse = (System.Net.HttpWebResponse)webRequest.GetResponse();
-                if (wic != null)
-                    wic.Undo();
+                using (System.Net.HttpWebResponse webResponse = (System.Net.HttpWebResponse)webRequest.GetResponse())
+                {
+                    if (wic != null)
+                        wic.Undo();
 
-                if (webResponse.Cookies[MYSAPSSO2] == null)
-                    throw new Exception(string.Format(Resources.BLayerCommon.SAPSettings_GetSSOTicket_Cannot_authenticate_user__0____MYSAPSS02_cookie_was_not_found, HttpContext.Current.User.Identity.Name));
+                    if (webResponse.Cookies[MYSAPSSO2] == null)
+                        throw new Exception(string.Format(Resources.BLayerCommon.SAPSettings_GetSSOTicket_Cannot_authenticate_user__0____MYSAPSS02_cookie_was_not_found, HttpContext.Current.User.Identity.Name));
 
-                return webResponse.Cookies[MYSAPSSO2].Value;
+                    return webResponse.Cookies[MYSAPSSO2].Value;
+                }
 
             }
             catch (Exception ex)
@@ -265,7 +267,7 @@ namespace BLayerCommon
                     HttpWebRequest webRequest = (HttpWebRequest)HttpWebRequest.Create(ticketIssuerURL);
                     webRequest.CookieContainer = new CookieContainer();
                     System.Net.ServicePointManager.Expect100Continue = true;
-                    System.Net.ServicePointManager.SecurityProtocol = System.Net.SecurityProtocolType.Ssl3 | System.Net.SecurityProtocolType.Tls | System.Net.SecurityProtocolType.Tls11 | System.Net.SecurityProtocolType.Tls12;
+                    System.Net.ServicePointManager.SecurityProtocol = System.Net.SecurityProtocolType.Tls | System.Net.SecurityProtocolType.Tls11 | System.Net.SecurityProtocolType.Tls12;
                     webRequest.UserAgent = SystemSetting.GetSetting(SystemSetting.SettingKey.UserAgent);
 
                     // DOMAIN\NUserName ==>> NUserName
@@ -282,15 +284,17 @@ namespace BLayerCommon
                     string combinedUser = Convert.ToBase64String(System.Text.Encoding.GetEncoding("ISO-8859-1").GetBytes(userName + ":" + pwd));
                     webRequest.Headers.Add("Authorization", "Basic " + combinedUser);
 
-                    HttpWebResponse webResponse = (HttpWebResponse)webRequest.GetResponse();
-                    logger.Debug("SSOBasicAuth: Cookie count is  " + webResponse.Cookies.Count.ToString());
+                    using (HttpWebResponse webResponse = (HttpWebResponse)webRequest.GetResponse())
+                    {
+                        logger.Debug("SSOBasicAuth: Cookie count is  " + webResponse.Cookies.Count.ToString());
 
-                    if (webResponse.Cookies[MYSAPSSO2] == null)
-                        throw new Exception(string.Format(Resources.BLayerCommon.SAPSettings_GetSSOTicket_Cannot_authenticate_user__0____MYSAPSS02_cookie_was_not_found, userName));
+                        if (webResponse.Cookies[MYSAPSSO2] == null)
+                            throw new Exception(string.Format(Resources.BLayerCommon.SAPSettings_GetSSOTicket_Cannot_authenticate_user__0____MYSAPSS02_cookie_was_not_found, userName));
 
-                    HttpContext.Current.Session[LOGIN_TICKET] = webResponse.Cookies[MYSAPSSO2].Value;
-                    logger.Debug("SSOBasicAuth process finished - MYSAPSSO2 cookie found");
-                    return true;
+                        HttpContext.Current.Session[LOGIN_TICKET] = webResponse.Cookies[MYSAPSSO2].Value;
+                        logger.Debug("SSOBasicAuth process finished - MYSAPSSO2 cookie found");
+                        return true;
+                    }
                 }
 
                 if (SystemSetting.GetSetting(SystemSetting.SettingKeyBoolean.SSOAppendURLParam))
@@ -342,13 +346,14 @@ namespace BLayerCommon
                     webRequest1.Credentials = myNetworkCredentialcache;
                 }
 
-                System.Net.HttpWebResponse webResponse1 = (System.Net.HttpWebResponse)webRequest1.GetResponse();
+                using (System.Net.HttpWebResponse webResponse1 = (System.Net.HttpWebResponse)webRequest1.GetResponse())
+                {
+                    if (webResponse1.Cookies[MYSAPSSO2] == null)
+                        throw new Exception(string.Format(Resources.BLayerCommon.SAPSettings_GetSSOTicket_Cannot_authenticate_user__0____MYSAPSS02_cookie_was_not_found, userName));
 
-                if (webResponse1.Cookies[MYSAPSSO2] == null)
-                    throw new Exception(string.Format(Resources.BLayerCommon.SAPSettings_GetSSOTicket_Cannot_authenticate_user__0____MYSAPSS02_cookie_was_not_found, userName));
-
-                HttpContext.Current.Session[LOGIN_TICKET] = webResponse1.Cookies[MYSAPSSO2].Value;
-                return true;
+                    HttpContext.Current.Session[LOGIN_TICKET] = webResponse1.Cookies[MYSAPSSO2].Value;
+                    return true;
+                }
             }
             catch (Exception ex)
             {
