@@ -29,12 +29,12 @@ namespace Common.Web.InputControls {
         protected override void Render(HtmlTextWriter writer) 
         {
             // The URL is built as ApplicationPath + "/images/" + ImageUrl, for example
-            // "/app/images/logo.png". At the site root ApplicationPath is "/", which gives
-            // "//images/...".
+            // "/app/images/logo.png". At the site root ApplicationPath is "/", so its trailing
+            // slash is trimmed first to give "/images/...".
             if (this.PrependApplicationPath)
             {
                 // This overwrites ImageUrl, so rendering the control twice adds the prefix twice.
-                this.ImageUrl = this.Page.Request.ApplicationPath + "/images/" + this.ImageUrl;
+                this.ImageUrl = this.Page.Request.ApplicationPath.TrimEnd('/') + "/images/" + this.ImageUrl;
             }
             base.Render(writer);
         }
