@@ -95,17 +95,14 @@ namespace Common.Web.InputControls {
                 text = this.alternateText;
             }
 
-            // Line breaks become <BR> before encoding, so with HtmlEncode on, the tag itself is
-            // escaped and shows as text.
-            text = text.Replace("\r\n", "<BR>");
-
+            // Line breaks become <BR> after encoding, so the tag is kept as markup.
             if (this.htmlEncode)
             {
-                output.Write(HttpUtility.HtmlEncode(text));
+                output.Write(HttpUtility.HtmlEncode(text).Replace("\r\n", "<BR>"));
             }
             else
             {
-                output.Write(text);
+                output.Write(text.Replace("\r\n", "<BR>"));
             }
         }
     }
