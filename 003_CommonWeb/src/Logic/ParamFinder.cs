@@ -226,7 +226,7 @@ namespace Common.Web.Logic
                 string[] tokens = this.GetTokens(key);
 
 
-                while (objectToSearchOn != null && objectToSearchOn.GetType().GetProperty(tokens[0], BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance) == null)
+                while (objectToSearchOn != null && tokens[0] != PARENT && objectToSearchOn.GetType().GetProperty(tokens[0], BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance) == null)
                     objectToSearchOn = objectToSearchOn.Parent;
 
 
