@@ -27,10 +27,9 @@ namespace Common.Web {
                 if (this.Request.ApplicationPath.Length > 1) {
                     trailingSlash = "/";
                 }
-                string url = this.Request.Url.OriginalString;
-                // Cuts at the first match of LocalPath in the raw URL, which keeps the scheme,
-                // host and port exactly as the request sent them.
-                return url.Substring(0, url.IndexOf(this.Request.Url.LocalPath)) + this.Request.ApplicationPath + trailingSlash;
+                string url = this.Request.Url.GetLeftPart(UriPartial.Authority);
+                // Takes the scheme, host and port of the request, everything before the path.
+                return url + this.Request.ApplicationPath + trailingSlash;
             }
         }
 
