@@ -43,9 +43,9 @@ namespace Express.Common.Web.Admin
 			lblMachineName.Text = dr.MachineName;
 			lblSession.Text = dr.SessionId;
 			lblUserName.Text = dr["UserName"].ToString();
-			lblMessage.Text = dr.Message;
-			lblStackTrace.Text = dr.StackTrace;
-			lblExceptionMsg.Text = dr.ExceptionMsg;
+			lblMessage.Text = Server.HtmlEncode(dr.Message);
+			lblStackTrace.Text = Server.HtmlEncode(dr.StackTrace);
+			lblExceptionMsg.Text = Server.HtmlEncode(dr.ExceptionMsg);
 
 			IsFatal = dr.LogLevel == "Fatal";
 		}
