@@ -78,7 +78,7 @@ namespace Express.Common.Web.Admin
                 httpWebRequest.CookieContainer = new CookieContainer();
 
                 System.Net.ServicePointManager.Expect100Continue = true;
-                System.Net.ServicePointManager.SecurityProtocol = System.Net.SecurityProtocolType.Ssl3 | System.Net.SecurityProtocolType.Tls | System.Net.SecurityProtocolType.Tls11 | System.Net.SecurityProtocolType.Tls12;
+                System.Net.ServicePointManager.SecurityProtocol = System.Net.SecurityProtocolType.Tls | System.Net.SecurityProtocolType.Tls11 | System.Net.SecurityProtocolType.Tls12;
                 httpWebRequest.UserAgent = this.txtUserAgentSimple.Text;
 
                 string loginInfo = Convert.ToBase64String(Encoding.GetEncoding("ISO-8859-1").GetBytes(txtUserNameSimple.Text + ":" + txtPasswordSimple.Text));
