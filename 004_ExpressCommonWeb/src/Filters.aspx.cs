@@ -82,6 +82,7 @@ namespace Express.Common.Web
                 }
                 if (Request.QueryString.Get("User") != null)
                 {
+                    if (UserSession.UserDetails.RoleId != 2 && int.Parse(Request.QueryString.Get("User")) != UserSession.UserDetails.UserId) throw new Exception(ExpressSuite.Filters_Page_Load_Illegal_filter_view_by_user + " - " + UserSession.UserDetails.UserId.ToString());
                     UserId = int.Parse(Request.QueryString.Get("User"));
                     cboFilterRange.SelectedValue = "0";
                 }
