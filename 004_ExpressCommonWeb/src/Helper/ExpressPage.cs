@@ -52,12 +52,13 @@ namespace Express.Common.Web.Helper
                 if (!user.Exists(networkId))
                 {
                     // With forms authentication an unknown user is signed out and sent to the
-                    // login page. RedirectToLoginPage does not end the request, so the lines below
-                    // still run.
+                    // login page. RedirectToLoginPage does not end the request, so the request is
+                    // ended explicitly.
                     if (IsFormsAuth)
                     {
                         FormsAuthentication.SignOut();
                         FormsAuthentication.RedirectToLoginPage();
+                        Response.End();
                     }
 
                     //create user in database
@@ -166,11 +167,10 @@ namespace Express.Common.Web.Helper
                     // would also enter this branch.
                     if (Request.Path.ToUpper().IndexOf("MOBILE") <= 0)
                     {
-                        // Scheme and host come from the original URL, then the application path is
+                        // Scheme and host come from the request's URL, then the application path is
                         // appended. A trailing slash is trimmed before the error page path is
                         // added.
-                        string path = Request.Url.OriginalString
-                            .Substring(0, Request.Url.OriginalString.IndexOf(Request.Url.LocalPath)) 
+                        string path = Request.Url.GetLeftPart(UriPartial.Authority)
                             + Request.ApplicationPath;
 
                         Response.Redirect((path.EndsWith("/") ? path.Substring(0, path.Length - 1) : path)
