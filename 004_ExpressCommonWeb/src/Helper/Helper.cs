@@ -89,7 +89,7 @@ namespace Express.Common.Web.Helper
                 if (HttpContext.Current.Request.ApplicationPath.Length > 1)
                     slash = "/";
 
-                return HttpContext.Current.Request.Url.OriginalString.Substring(0, HttpContext.Current.Request.Url.OriginalString.IndexOf(HttpContext.Current.Request.Url.LocalPath))
+                return HttpContext.Current.Request.Url.GetLeftPart(UriPartial.Authority)
                     + HttpContext.Current.Request.ApplicationPath
                     + slash
                     + DummyPageUrl;
@@ -249,7 +249,7 @@ namespace Express.Common.Web.Helper
                         slash = "/";
 
                     //To get the URL to invoke the Apps (eg. Admin Tool )
-                    EmailBase.UrlAbsoluteUri = HttpContext.Current.Request.Url.OriginalString.Substring(0, HttpContext.Current.Request.Url.OriginalString.IndexOf(HttpContext.Current.Request.Url.LocalPath)) +
+                    EmailBase.UrlAbsoluteUri = HttpContext.Current.Request.Url.GetLeftPart(UriPartial.Authority) +
                         HttpContext.Current.Request.ApplicationPath +
                         slash;
                 }
@@ -308,9 +308,7 @@ namespace Express.Common.Web.Helper
 
             HttpContext.Current.Cache["LastException"] = objErr;
 
-            String sSubServerPath = application.Request.Url.OriginalString.Substring(0,
-                                              application.Request.Url.OriginalString.IndexOf(
-                                                  application.Request.Url.AbsolutePath))
+            String sSubServerPath = application.Request.Url.GetLeftPart(UriPartial.Authority)
                                     + application.Request.ApplicationPath;
 
             if (MobileHelper.IsMobileBrowser(HttpContext.Current) || application.Request.Url.PathAndQuery.ToUpper().Contains("MOBILE"))
