@@ -44,7 +44,7 @@ namespace Express.Common.Web.Resources
 
                 if (exceptionEx is System.Data.SqlClient.SqlException)
                 {
-                    if (exceptionEx.Message.Contains("login failed"))
+                    if (exceptionEx.Message.IndexOf("login failed", StringComparison.OrdinalIgnoreCase) >= 0)
                     {
                         ErrorType = "SQLServerSQLCredentials";
                         return;
