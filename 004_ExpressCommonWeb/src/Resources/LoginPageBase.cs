@@ -100,7 +100,7 @@ namespace Express.Common.Web.Resources
             //Redirect user to the default URL after logging in, if the page was accessed directly without logging i.e. url to login page
             try
             {
-                FormsAuthentication.RedirectFromLoginPage(userName, false);
+                Response.Redirect(FormsAuthentication.GetRedirectUrl(userName, false), false);
             }
             catch (Exception ex)
             {
