@@ -137,7 +137,7 @@ namespace EvdaTor.Web
 
                 // Data can be null when the cache is not loaded. Reaching Data.Rows with null Data
                 // throws.
-                if (CacheEngineBase.Loaded || Data != null)
+                if (Data != null)
                 {
                     switch (CurrentTabPosition)
                     {
