@@ -103,6 +103,17 @@ namespace EvdaTor.Web.Mobile
 
         protected void btnApprove_Click(object sender, EventArgs e)
         {
+            InvoiceProfile profile;
+
+            if (!GetInvoiceProfileDetails(InvoiceNoFiscalYear, out profile))
+            {
+                Status = (int)ScreenStatus.NotFound;
+                InvoiceFound = false;
+                return;
+            }
+
+            InvoiceDetails = profile;
+
             try
             {
 				// don't check the password validation if we're SSO without using win password... 
@@ -139,7 +150,7 @@ namespace EvdaTor.Web.Mobile
 
 				List<ValidationMsg> releaseMessages;
 
-			    var success = CacheEngine.ReleaseInvoice(InvoiceDetails,
+			    var success = CacheEngine.ReleaseInvoice(profile,
 			                                             out releaseMessages,							
 															IsSSOEnabledMobile ? UserSession.UserDetails.SAPUserName : UserSession.UserDetails.SAPUserName,
 															IsSSOEnabledMobile ? txtWinPassword.Text : txtPassword.Text,
