@@ -38,10 +38,10 @@ namespace Express.PO.Web
                 // fails the request.
                 this.CurrentPage = int.Parse(Request.QueryString["Page"].ToString());
             }
-            // Each request carrying Sort flips the direction. The stored expression is read before
+            // Each first load carrying Sort flips the direction. The stored expression is read before
             // it is overwritten. For example, "PONumber desc" followed by Sort=Total gives "Total
             // asc".
-            if (Request.QueryString["Sort"] != null)
+            if (!IsPostBack && Request.QueryString["Sort"] != null)
             {
                 //Reverse sort so puts in reverse order
                 SortExpression = Request.QueryString["Sort"].ToString() + " " + (SortExpression.Contains("asc") ? "desc" : "asc");
@@ -159,13 +159,15 @@ namespace Express.PO.Web
         public BLayer.PODetails GetPODetails(string poNumber)
         {
 
-            // Not synchronized. Two requests for the same uncached PO number can both pass this
-            // check, and the second Add then throws.
-            if (!BLayer.CacheEngine.PODetailsList.ContainsKey(poNumber))
+            // Synchronized so that two requests for the same uncached PO number add it only once.
+            lock (BLayer.CacheEngine.PODetailsList)
             {
-                BLayer.CacheEngine.PODetailsList.Add(poNumber, new BLayer.PODetails(poNumber));
+                if (!BLayer.CacheEngine.PODetailsList.ContainsKey(poNumber))
+                {
+                    BLayer.CacheEngine.PODetailsList.Add(poNumber, new BLayer.PODetails(poNumber));
+                }
+                return BLayer.CacheEngine.PODetailsList[poNumber];
             }
-            return BLayer.CacheEngine.PODetailsList[poNumber];
         }
 
         /// <summary>
