@@ -231,14 +231,17 @@ namespace Express.PO.Web.Mobile
             {
                 failed = true;
             }
-            else
+            else if (!this.IsPostBack)
             {
                 LoadPO( ref failed);
             }
 
             //Show or hide containers
-            this.divPONotFound.Visible = failed;
-            this.divPOFound.Visible = !failed;
+            if (!this.IsPostBack)
+            {
+                this.divPONotFound.Visible = failed;
+                this.divPOFound.Visible = !failed;
+            }
 
         }
 
@@ -520,7 +523,7 @@ namespace Express.PO.Web.Mobile
                     IsSSOEnabledMobile ? UserSession.UserDetails.UserName : this.txtUserName.Text,
                     IsSSOEnabledMobile ? this.txtWinPassword.Text : this.txtPassword.Text, 
                     UserSession.UserDetails.FirstName, UserSession.UserDetails.LastName, 
-                    UserSession.UserDetails.UserId, this.WebAuthenticationMethod, Request,
+                    UserSession.UserDetails.UserId, MobileAuthenticationMethod, Request,
                     CacheEngineBase.Channel.Mobile, this.txtComments.Text))
                 {                    
                     this.POStatus = (int)ScreenStatus.Rejected;
