@@ -529,7 +529,7 @@ namespace Express.PR.Web
             DataRow draItem = (DataRow)e.Item.DataItem;
             hiddenLineItem.Value = draItem["Item"].ToString();
 
-            if (MoreThanOneItem == false)
+            if (((DataRow[])this.rptLineItems.DataSource).Length <= 1)
             {
                 HtmlAnchor ApproveTabLink = (HtmlAnchor)e.Item.FindControl("ApproveTabLink");
                 HtmlAnchor ReleaseCodeTabLink = (HtmlAnchor)e.Item.FindControl("ReleaseCodeTabLink");
