@@ -234,12 +234,11 @@ namespace Express.PR.Web.Mobile
                 LineItemDetails = litem;
                 List<string> pr_rel_array = CacheEngine.GetAllowableApproveReleaseCodes(PRNumber, UserSession.UserDetails.UserId, IsAdminOrPowerUser, false);
                 List<string> items = new List<string>();
-                // A match here is by substring, so a release code is kept whenever it contains the
-                // item text anywhere. For example, item "10" also matches a code built for item
-                // "100".
+                // A release code is kept only when it starts with the item text followed by "-".
+                // For example, item "10" does not match a code built for item "100".
                 foreach (string pr_rel in pr_rel_array)
                 {
-                    if (pr_rel.Contains(Item))
+                    if (pr_rel.StartsWith(Item + "-", StringComparison.Ordinal))
                         items.Add(pr_rel);
                 }
 
