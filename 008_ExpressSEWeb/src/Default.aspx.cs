@@ -81,7 +81,7 @@ namespace Express.SE.Web
             {
                 SetTabDisplayClass(MyQueue, OtherQueues, ViewAll, null);
      
-                if (CacheEngineBase.Loaded || Data != null)
+                if (Data != null)
                 {
                     switch (CurrentTabPosition)
                     {
