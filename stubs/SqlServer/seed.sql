@@ -43,6 +43,8 @@ INSERT INTO tblSystemSetting (SettingKey, SettingValue) VALUES ('SEBulkApproval'
 INSERT INTO tblSystemSetting (SettingKey, SettingValue) VALUES ('SEBulkApproval_QueueBulkApproved', 'True');
 INSERT INTO tblSystemSetting (SettingKey, SettingValue) VALUES ('Invoice_AllowLineItemApproval', 'True');
 INSERT INTO tblSystemSetting (SettingKey, SettingValue) VALUES ('WebUseDetailApproval', 'True');
+-- users who are neither admin nor power user may release sheets on the mobile site
+INSERT INTO tblSystemSetting (SettingKey, SettingValue) VALUES ('NonAdminUserCanApproveServiceEntrySheetsWhenPOIsNotCreated', 'True');
 -- confirmations to the document's creator after a release or rejection
 INSERT INTO tblSystemSetting (SettingKey, SettingValue) VALUES ('SendCreatorConfirmations', 'True');
 INSERT INTO tblSystemSetting (SettingKey, SettingValue) VALUES ('SendCreatorConfirmationEmailOnOff', 'True');

@@ -140,7 +140,18 @@ namespace Express.SE.Web.Mobile
                 myCookie.Expires = System.DateTime.Today.AddYears(5);
                 Response.Cookies.Add(myCookie);
 
-                if (CacheEngine.ReleaseServiceEntry(EntrySheetDetails,
+                EntrySheet entrySheet;
+                PODetails poDetails;
+                if (GetSESDetails(out entrySheet, out poDetails) == false)
+                {
+                    this.AddError("The service entry sheet could not be found.");
+                    Status = (int)ScreenStatus.Error;
+                    return;
+                }
+                this.EntrySheetDetails = entrySheet;
+                this.PODetailsInfo = poDetails;
+
+                if (CacheEngine.ReleaseServiceEntry(entrySheet,
                                                     out validationMessages,
                                                     IsSSOEnabledMobile ? UserSession.UserDetails.SAPUserName : UserSession.UserDetails.SAPUserName,
                                                     IsSSOEnabledMobile ? txtWinPassword.Text : txtPassword.Text,
@@ -267,7 +278,7 @@ namespace Express.SE.Web.Mobile
             {
                 if (!IsAdminOrPowerUser)
                 {
-                    SystemSetting.GetSetting(SystemSetting.SettingKeyBoolean.
+                    return SystemSetting.GetSetting(SystemSetting.SettingKeyBoolean.
                                     NonAdminUserCanApproveServiceEntrySheetsWhenPOIsNotCreated);
                 }
                 return true;
