@@ -124,7 +124,7 @@ namespace GetDetails
             }
         }
 
-        [RfcFieldAttribute(AbapName = "INFO_TYPE", RfcType = RFCTYPE.RFCTYPE_INT1, ByteOrder = 1, Length = 1, Length2 = 2, Decimals = 0, Offset = 15, Offset2 = 30)]
+        [RfcFieldAttribute(AbapName = "INFO_TYPE", RfcType = RFCTYPE.RFCTYPE_CHAR, ByteOrder = 1, Length = 1, Length2 = 2, Decimals = 0, Offset = 15, Offset2 = 30)]
         [System.Xml.Serialization.XmlElementAttribute("INFO_TYPE", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public virtual string Info_Type
         {
