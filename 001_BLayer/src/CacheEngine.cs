@@ -572,9 +572,12 @@ namespace BLayer
 					if (SystemSetting.GetSetting(SystemSetting.SettingKeyBoolean.PreloadPODetails) == true)
 					{
 						logger.Debug("Preload PO Details - SystemSetting.SettingKeyBoolean.PreloadPODetails==true");
-						if (!PODetailsList.ContainsKey(headerRow.PONumber))
+						lock (PODetailsList)
 						{
-							PODetailsList.Add(headerRow.PONumber, new PODetails(headerRow.PONumber));
+							if (!PODetailsList.ContainsKey(headerRow.PONumber))
+							{
+								PODetailsList.Add(headerRow.PONumber, new PODetails(headerRow.PONumber));
+							}
 						}
 					}
 

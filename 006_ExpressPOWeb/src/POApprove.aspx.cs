@@ -478,11 +478,14 @@ namespace Express.PO.Web
         /// <returns>the Req Detail</returns>
         private PODetails GetPODetails(string poNumber)
         {
-            if (!CacheEngine.PODetailsList.ContainsKey(poNumber))
+            lock (CacheEngine.PODetailsList)
             {
-                CacheEngine.PODetailsList.Add(poNumber, new PODetails(poNumber));
+                if (!CacheEngine.PODetailsList.ContainsKey(poNumber))
+                {
+                    CacheEngine.PODetailsList.Add(poNumber, new PODetails(poNumber));
+                }
+                return CacheEngine.PODetailsList[poNumber];
             }
-            return CacheEngine.PODetailsList[poNumber];
         }
 
         private PODetails POInfoInt;
