@@ -147,6 +147,12 @@ namespace EvdaTor.Web.Mobile
         /// </summary>
         protected void btnApprove_Click(object sender, EventArgs e)
         {
+            BLayer.InvoiceProfile profile;
+            InvoiceFound = GetInvoiceProfileDetails(InvoiceNoFiscalYear, out profile);
+            if (!InvoiceFound)
+                return;
+            InvoiceDetails = profile;
+
             try
             {
                 // Check validation of generic controls.
