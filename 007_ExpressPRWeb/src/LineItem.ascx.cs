@@ -269,7 +269,7 @@ namespace Express.PR.Web
                     {
                         foreach (String releaseCode in releaseCodes)
                         {
-                            if (releaseCode.Contains(hiddenLineItem.Value))
+                            if (releaseCode.StartsWith(hiddenLineItem.Value + "-", StringComparison.Ordinal))
                             {
                                 rcprovided = true;
                             }
@@ -336,7 +336,7 @@ namespace Express.PR.Web
                         foreach (String releaseCode in releaseCodes)
                         {
                             string rc = releaseCode.Replace(hiddenLineItem.Value + "-", "");
-                            if (releaseCode.Contains(hiddenLineItem.Value) && !foundRC.Contains(rc))
+                            if (releaseCode.StartsWith(hiddenLineItem.Value + "-", StringComparison.Ordinal) && !foundRC.Contains(rc))
                             {
                                 foundRC.Add(rc);
                             }

@@ -505,16 +505,16 @@ namespace Express.PR.Web.Mobile
                     HiddenField hdnItemId = (HiddenField)ri.FindControl("hdnItemId");
 
                     // Each item being released needs at least one selected code whose text
-                    // contains that item's number. Items not being released pass the check.
+                    // starts with that item's number. Items not being released pass the check.
                     if (approveAll || chkLineItem.Checked)
                     {
 
                         // check releace codes for the line item
                         foreach (String rc in ReleaseCodes)
                         {
-                            // This is a substring match, so a code for item 100 also satisfies
-                            // item 10 and item 1.
-                            if (rc.Contains(hdnItemId.Value))
+                            // Only a code built for this item ("item-code") satisfies it, so a code
+                            // for item 100 does not satisfy item 10.
+                            if (rc.StartsWith(hdnItemId.Value + "-", StringComparison.Ordinal))
                             {
                                 foundReleaseCodeRelatedToItem = true;
                             }
@@ -584,7 +584,7 @@ namespace Express.PR.Web.Mobile
                             // A1. Codes are deduplicated per item.
                             String str = rc.Replace(hdnItemId.Value + "-", string.Empty);
 
-                            if (rc.Contains(hdnItemId.Value) && !releaseCodes.Contains(str))
+                            if (rc.StartsWith(hdnItemId.Value + "-", StringComparison.Ordinal) && !releaseCodes.Contains(str))
                             {                               
                                 releaseCodes.Add(str);
                             }
