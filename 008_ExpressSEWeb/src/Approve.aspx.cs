@@ -87,6 +87,14 @@ namespace Express.SE.Web
                 
         protected void btnApprove_Click(object sender, EventArgs e)
         {
+            EntrySheet entrySheet;
+            PODetails poDetails;
+            EntrySheetFound = CacheEngine.GetEntrySheetProfile(EntrySheetId, out entrySheet, out poDetails);
+            if (!EntrySheetFound)
+                return;
+            EntrySheetDetails = entrySheet;
+            PODetailsInfo = poDetails;
+
             try
             {
                 if (!IsSSOEnabledWeb && !txtPassword.IsValidData)

@@ -148,6 +148,14 @@ namespace EvdaTor.Web
 
         protected void btnApprove_Click(object sender, EventArgs e)
         {
+            InvoiceProfile profile;
+            InvoiceFound = CacheEngine.GetInvoiceProfileDetails(InvoiceNoFiscalYear, out profile);
+            if (!InvoiceFound)
+            {
+                return;
+            }
+            InvoiceDetails = profile;
+
             try
             {
 				// don't check the password validation if we're SSO... this is done
