@@ -176,6 +176,24 @@ namespace ExpressSuite.Tests.InvoiceWeb
             }
         }
 
+        [Fact]
+        public void TheApprovalPagesReleaseTheInvoiceTheyShowNotTheOneAnotherTabOpenedSince()
+        {
+            InvoiceProfile other;
+            Assert.True(CacheEngine.GetInvoiceProfileDetails("51056000022026", out other));
+            foreach (System.Web.UI.Page page in new System.Web.UI.Page[] {
+                Open<Approve>("Approve.aspx", "Id=" + Invoice1, fixture.Approver1),
+                Open<MobileApprove>("Mobile/Approve.aspx", "Id=" + Invoice1, fixture.Approver1),
+                Open<LineItemDetails>("Mobile/LineItemDetails.aspx", "Id=" + Invoice1 + "&Item=000001", fixture.Approver1) })
+            {
+                PropertyInfo invoice = page.GetType().GetProperty("InvoiceDetails");
+                page.GetType().GetProperty("InvoiceNoFiscalYear").SetValue(page, Invoice1); // as the page's Load reads it from its address
+                invoice.SetValue(page, other); // the invoice that another tab of the session opened last
+                Fire(page, "btnApprove_Click"); // no password given: refused before SAP is called
+                Assert.Equal(Invoice1, ((InvoiceProfile)invoice.GetValue(page)).Invoice.InvoiceIdfiscalYear);
+            }
+        }
+
         /// <summary>AllowRelease of the approval page, its line release control, the mobile approval page and the mobile line page.</summary>
         private bool[] MayRelease(UserProfile.tblUserRow user, InvoiceProfile profile)
         {
