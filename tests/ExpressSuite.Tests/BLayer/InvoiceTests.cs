@@ -110,6 +110,8 @@ namespace ExpressSuite.Tests.BLayer
             Assert.Contains(notified, u => u.UserName == "BUYER1" && u.UserId == 0 && u.NotifyTypeEvent == UserNotified.NotifyType.Creator);
             Assert.Contains(notified, u => u.UserName == "APCLERK" && u.NotifyTypeEvent == UserNotified.NotifyType.InvoiceCreator && u.PONumber == null);
             Assert.DoesNotContain(notified, u => u.UserId == fixture.Vendor2.UserId && u.NotifyTypeEvent == UserNotified.NotifyType.Approver);
+            // The line's "liaise with" text for APPROVER1 names the others concerned with the PO, not him.
+            Assert.Equal(profile.Invoice.UserNotifiedList.Count(u => u.PONumber == "4500000001" && u.UserName != "APPROVER1"), profile.Invoice.LiaseWithListByPO("APPROVER1", "4500000001").Split(',').Length);
             Assert.False(CacheEngine.GetInvoiceProfileDetails("51056099992026", out profile));
         }
 
