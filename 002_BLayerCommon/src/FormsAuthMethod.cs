@@ -194,7 +194,7 @@ namespace BLayerCommon
 			{
 				case AuthMethod.SAPUserPwd:
 					valMsgs = ValidateSAPUserPwdConnection(userName,pwd, request);
-                    if (valMsgs.Count > 0 && UserRowInfo.RoleId == 2)
+                    if (valMsgs.Count > 0 && UserRowInfo.RoleId == UserRolePermissionEnum.Admin)
                     {
                         List<ValidationMsg> LocalValMsgs;
                         
@@ -225,7 +225,7 @@ namespace BLayerCommon
 
                 case AuthMethod.PortalUser:
                     valMsgs = ValidatePortalUser(userName, pwd);
-                    if (valMsgs.Count > 0 && UserRowInfo.RoleId == 2)
+                    if (valMsgs.Count > 0 && UserRowInfo.RoleId == UserRolePermissionEnum.Admin)
                     {
                         List<ValidationMsg> LocalValMsgs;
                         if (ValidateLocalWindowsUser(userName, pwd, out LocalValMsgs))
@@ -244,7 +244,7 @@ namespace BLayerCommon
 				case AuthMethod.WindowsUser:
 					var domainName = SystemSetting.GetSetting(SystemSetting.SettingKey.WindowsAuthDomain);
 					valMsgs=ValidateWindowsUserConnection(domainName, userName, pwd);
-					if (valMsgs.Count > 0 && UserRowInfo.RoleId == 2)
+					if (valMsgs.Count > 0 && UserRowInfo.RoleId == UserRolePermissionEnum.Admin)
                     {
                         List<ValidationMsg> LocalValMsgs;
                         //See if the user exists as a local admin

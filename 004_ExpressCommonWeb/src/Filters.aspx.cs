@@ -38,7 +38,7 @@ namespace Express.Common.Web
                     FilterRow = new UserFilter().GetByUserFilterId(intFilterId);
 
                     //if the user is not admin and the filter was not his filter and he was trying to edit a filter that was not his, tell him off!
-                    if (UserSession.UserDetails.RoleId != 2 && FilterRow.UserId != UserSession.UserDetails.UserId) throw new Exception(ExpressSuite.Filters_Page_Load_Illegal_filter_view_by_user + " - " + UserSession.UserDetails.UserId.ToString());
+                    if (UserSession.UserDetails.RoleId != UserRolePermissionEnum.Admin && FilterRow.UserId != UserSession.UserDetails.UserId) throw new Exception(ExpressSuite.Filters_Page_Load_Illegal_filter_view_by_user + " - " + UserSession.UserDetails.UserId.ToString());
 
                     //fill the filter
                     cboReleaseGrpCode.SelectedValue = FilterRow.ReleaseGroup + "|" + FilterRow.ReleaseCode;
@@ -82,7 +82,7 @@ namespace Express.Common.Web
                 }
                 if (Request.QueryString.Get("User") != null)
                 {
-                    if (UserSession.UserDetails.RoleId != 2 && int.Parse(Request.QueryString.Get("User")) != UserSession.UserDetails.UserId) throw new Exception(ExpressSuite.Filters_Page_Load_Illegal_filter_view_by_user + " - " + UserSession.UserDetails.UserId.ToString());
+                    if (UserSession.UserDetails.RoleId != UserRolePermissionEnum.Admin && int.Parse(Request.QueryString.Get("User")) != UserSession.UserDetails.UserId) throw new Exception(ExpressSuite.Filters_Page_Load_Illegal_filter_view_by_user + " - " + UserSession.UserDetails.UserId.ToString());
                     UserId = int.Parse(Request.QueryString.Get("User"));
                     cboFilterRange.SelectedValue = "0";
                 }
@@ -93,7 +93,7 @@ namespace Express.Common.Web
         protected void btnReturn_Click(object sender, EventArgs e)
         {
             string strUserId = string.Empty;
-            if (UserSession.UserDetails.RoleId == 2 && UserSession.UserDetails.UserId != UserId) strUserId = "?id=" + UserId.ToString();
+            if (UserSession.UserDetails.RoleId == UserRolePermissionEnum.Admin && UserSession.UserDetails.UserId != UserId) strUserId = "?id=" + UserId.ToString();
             this.Response.Redirect(AppPath + "MySettings.aspx" + strUserId);
         }
 
@@ -249,7 +249,7 @@ namespace Express.Common.Web
 
         #region helpers
 
-        public bool UsersNotAllowedToMaintainFilters { get { return !SystemSetting.GetSetting(SystemSetting.SettingKeyBoolean.ADMINS_ONLY_MAINTAIN_FILTERS) && UserSession.UserDetails.RoleId != 2; } }
+        public bool UsersNotAllowedToMaintainFilters { get { return !SystemSetting.GetSetting(SystemSetting.SettingKeyBoolean.ADMINS_ONLY_MAINTAIN_FILTERS) && UserSession.UserDetails.RoleId != UserRolePermissionEnum.Admin; } }
 
         public bool ShowReleaseCombo { get { return SystemSetting.GetSetting(SystemSetting.SettingKeyBoolean.HIDE_RELEASE_CODE_AND_GROUP); } }
         #endregion

@@ -162,7 +162,7 @@ namespace Express.Common.Web
                     this.lblSAPUserName.Text = "NA";
                 }
 
-                if ((this.Request.QueryString.Get("id") != null) && (UserSession.UserDetails.RoleId == 2))
+                if ((this.Request.QueryString.Get("id") != null) && (UserSession.UserDetails.RoleId == UserRolePermissionEnum.Admin))
                 {
                     BLayerCommon.User userLayer = new BLayerCommon.User();
 
@@ -186,7 +186,7 @@ namespace Express.Common.Web
                     this.PopulateControls(this.UserRow);
                     this.AddFilter.HRef = this.AddFilter.HRef + "?User=" + UserId.ToString();
                 }
-                else if ((this.Request.QueryString.Get("Add") != null) && (UserSession.UserDetails.RoleId == 2))
+                else if ((this.Request.QueryString.Get("Add") != null) && (UserSession.UserDetails.RoleId == UserRolePermissionEnum.Admin))
                 {
                     this.PrimaryUserOperating = false;
                     NewUser = true;
@@ -866,7 +866,7 @@ namespace Express.Common.Web
 
         public bool UsersNotAllowedToMaintainFilters
         {
-            get { return !BLayerCommon.SystemSetting.GetSetting(BLayerCommon.SystemSetting.SettingKeyBoolean.AllowUsersToMaintainFilters) && !(UserSession.UserDetails.RoleId == 2); }
+            get { return !BLayerCommon.SystemSetting.GetSetting(BLayerCommon.SystemSetting.SettingKeyBoolean.AllowUsersToMaintainFilters) && !(UserSession.UserDetails.RoleId == UserRolePermissionEnum.Admin); }
         }
 
         public bool ApplicationsWithoutFilters

@@ -556,7 +556,7 @@ namespace Express.Common.Web.Admin
                 // A null or zero status shows as Active; any other value shows as Locked.
                 e.Row.Cells[6].Text = (row.IsAccountStatusNull() || row.AccountStatus == 0 ? "Active" : "Locked");
                 // Role 2 and role 1 get their own labels; any other id shows as User.
-                e.Row.Cells[4].Text = (row.RoleId == 2 ? "Administrator" : (row.RoleId == 1 ? "Power User" : "User"));
+                e.Row.Cells[4].Text = (row.RoleId == UserRolePermissionEnum.Admin ? "Administrator" : (row.RoleId == UserRolePermissionEnum.PowerUser ? "Power User" : "User"));
             }
         }
     }

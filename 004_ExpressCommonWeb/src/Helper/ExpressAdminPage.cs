@@ -21,7 +21,7 @@ namespace Express.Common.Web.Helper
 
             //user is attempting to access the Admin area
             //but is not the current admin - exit
-            if (UserSession.UserDetails.RoleId != 2)//admin
+            if (UserSession.UserDetails.RoleId != UserRolePermissionEnum.Admin)//admin
             {
                 logger.Error(ExpressSuite.ExpressAdminPage_OnLoad_You_do_not_have_access_to_the_administration_area);
                 Response.Redirect(AppPath + "Resources/ErrorPage.aspx?id=admin");
