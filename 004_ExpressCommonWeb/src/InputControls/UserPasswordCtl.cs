@@ -190,7 +190,6 @@ namespace Express.Common.Web.InputControls
                 Double result;
                 if (IsNumeric && !Double.TryParse(Text, out result)) return false;
                 
-                //MTN 100396494
                 if (MinFieldLength != -1 && Text.Length < MinFieldLength) return false;
 
                 if (MaxFieldLength != -1 && Text.Length > MaxFieldLength) return false;
@@ -227,7 +226,6 @@ namespace Express.Common.Web.InputControls
         {
             get
             {
-                //MTN 100396494
                 if (Text.Length == 0 && IsRequired) return ControlName + " is a required field.";
 
                 Double result;

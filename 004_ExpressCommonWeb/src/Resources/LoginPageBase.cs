@@ -105,7 +105,6 @@ namespace Express.Common.Web.Resources
             catch (Exception ex)
             {
                 LogManager.GetCurrentClassLogger().LogException(LogLevel.Error, "Error redirecting from Login Page", ex);
-                //MTN 100371897
                 //redirect to default page
                 Response.Redirect("~/Default.aspx");
             }

@@ -69,14 +69,12 @@ namespace Express.Common.Web.Resources
                         Response.Redirect((string)HttpContext.Current.Cache["OriginalDestination"]);
 
                     else
-                        //MTN 100371897
                         //redirect to default page
                         Response.Redirect("../Default.aspx");
                 }
                 catch (Exception ex)
                 {
                     LogManager.GetCurrentClassLogger().LogException(LogLevel.Error, "Error redirecting from Login Page", ex);
-                    //MTN 100371897
                     //redirect to default page
                     Response.Redirect("../Default.aspx");
                 }
