@@ -10,10 +10,10 @@ set -euo pipefail
 cd "$(dirname "$0")"
 PORT=${PORT:-80} FCGI_PORT=${FCGI_PORT:-9000}
 APPS=( # one line per application: virtual path and site folder
-  /invoice:005_EvdaTor/bin/site
-  /po:006_ExpressPOWeb/bin/site
-  /pr:007_ExpressPRWeb/bin/site
-  /se:008_ExpressSEWeb/bin/site
+  /invoice:EvdaTor/bin/site
+  /po:Express.PO.Web/bin/site
+  /pr:Express.PR.Web/bin/site
+  /se:Express.SE.Web/bin/site
 )
 
 if [ "${1:-}" = stop ]; then

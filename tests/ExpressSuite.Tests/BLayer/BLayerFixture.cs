@@ -36,8 +36,8 @@ namespace ExpressSuite.Tests.BLayer
             new Thread(Serve) { IsBackground = true }.Start();
             EmailBase.UrlAbsoluteUri = "http://127.0.0.1:" + port + "/";
             string dir = AppDomain.CurrentDomain.BaseDirectory;
-            while (!Directory.Exists(Path.Combine(dir, "004_ExpressCommonWeb"))) dir = Path.GetDirectoryName(dir);
-            EmailBase.PhysicalAppPath = Path.Combine(dir, "004_ExpressCommonWeb", "src") + Path.DirectorySeparatorChar;
+            while (!Directory.Exists(Path.Combine(dir, "Express.Common.Web"))) dir = Path.GetDirectoryName(dir);
+            EmailBase.PhysicalAppPath = Path.Combine(dir, "Express.Common.Web", "src") + Path.DirectorySeparatorChar;
             StandIns.ConnectSap();
             new EmailBase().UpdateSettings("127.0.0.1", "express@example.test", string.Empty, string.Empty, Mail.Port, false);
             SystemSetting.UpdateSetting(SystemSetting.SettingKey.ProcStatRejectedCode, "08");

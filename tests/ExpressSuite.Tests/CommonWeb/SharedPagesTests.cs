@@ -24,7 +24,7 @@ namespace ExpressSuite.Tests.CommonWeb
         [Fact]
         public void MarkupHoldsEveryControlAndHandlerOfItsCodeBehind()
         {
-            string src = Path.GetFullPath(Path.Combine(Path.GetDirectoryName(ThisFile()), "..", "..", "..", "004_ExpressCommonWeb", "src"));
+            string src = Path.GetFullPath(Path.Combine(Path.GetDirectoryName(ThisFile()), "..", "..", "..", "Express.Common.Web", "src"));
             var files = Directory.GetFiles(src, "*.*", SearchOption.AllDirectories).Where(f => Regex.IsMatch(f, @"\.(aspx|master|ascx)$", RegexOptions.IgnoreCase)).ToList();
             Assert.Equal(20, files.Count);
             foreach (string file in files)

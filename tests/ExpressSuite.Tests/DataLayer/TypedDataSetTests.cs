@@ -40,8 +40,8 @@ namespace ExpressSuite.Tests.DataLayer
         public void SchemaScriptHasEveryColumnOfTheTypedTables()
         {
             string dir = AppDomain.CurrentDomain.BaseDirectory;
-            while (!File.Exists(Path.Combine(dir, "002_BLayerCommon/Database/ExpressSuite.sql"))) dir = Path.GetDirectoryName(dir);
-            string sql = File.ReadAllText(Path.Combine(dir, "002_BLayerCommon/Database/ExpressSuite.sql"));
+            while (!File.Exists(Path.Combine(dir, "BLayerCommon/Database/ExpressSuite.sql"))) dir = Path.GetDirectoryName(dir);
+            string sql = File.ReadAllText(Path.Combine(dir, "BLayerCommon/Database/ExpressSuite.sql"));
             foreach (DataTable table in new DataSet[] { new AdminDS(), new LogDS(), new UserProfile() }.SelectMany(d => d.Tables.Cast<DataTable>()))
             {
                 string create = Regex.Match(sql, @"CREATE TABLE " + table.TableName + @" \((.*?)\);", RegexOptions.Singleline).Groups[1].Value;

@@ -18,8 +18,8 @@ namespace ExpressSuite.Tests.SapJobs
         public void ATestEmailReachesTheSmtpServerAndUnsetSettingsAreReported()
         {
             string dir = AppDomain.CurrentDomain.BaseDirectory;
-            while (!Directory.Exists(Path.Combine(dir, "004_ExpressCommonWeb"))) dir = Path.GetDirectoryName(dir);
-            EmailBase.PhysicalAppPath = Path.Combine(dir, "004_ExpressCommonWeb", "src") + Path.DirectorySeparatorChar;
+            while (!Directory.Exists(Path.Combine(dir, "Express.Common.Web"))) dir = Path.GetDirectoryName(dir);
+            EmailBase.PhysicalAppPath = Path.Combine(dir, "Express.Common.Web", "src") + Path.DirectorySeparatorChar;
             string to = "admin" + Guid.NewGuid().ToString("N").Substring(0, 8) + "@example.test";
             var errors = new MemoryTarget { Layout = "${message} ${exception}" };
             LoggingConfiguration config = LogManager.Configuration ?? new LoggingConfiguration();

@@ -1,7 +1,7 @@
 // Typed DataSet UserDS: the PO engine's in-memory cache (Header, LineItem, UserPO, related with cascade
 // delete), the PR engine's (requisition items in LineItem, their release links in UserPO, ServiceItem)
 // and the user data they read from SQL, hand-written in the style of the generated ones on
-// BLayerCommon's TypedDataSetBase.cs. Schema: 002_BLayerCommon/Database/ExpressSuite.sql.
+// BLayerCommon's TypedDataSetBase.cs. Schema: BLayerCommon/Database/ExpressSuite.sql.
 using System;
 using System.Data;
 using BLayerCommon;
