@@ -188,12 +188,13 @@ string comments
                 "Rejection");
         }
 
-        public tblApprovalLogDataTable GetApprovalLogByFilterCriteria(string filterCriteria)
+        public tblApprovalLogDataTable GetApprovalLogByFilterCriteria(string filterCriteria, params SqlParameter[] parameters)
         {
             tblApprovalLogDataTable logDataTable = new tblApprovalLogDataTable();
             tblApprovalLogTableAdapter tblLogTableAdapter = new tblApprovalLogTableAdapter();
             string cmd = "SELECT *  FROM tblApprovalLog where " + filterCriteria + " order by ApprovalLogId desc";
             SqlDataAdapter da = new SqlDataAdapter(cmd, tblLogTableAdapter.Connection);
+            da.SelectCommand.Parameters.AddRange(parameters);
             da.Fill(logDataTable);
             return (logDataTable);
         }
@@ -252,13 +253,14 @@ string comments
         }
 
 
-        public tblLogDataTable GetByFilterCriteria(string filterCriteria)
+        public tblLogDataTable GetByFilterCriteria(string filterCriteria, params SqlParameter[] parameters)
         {
             tblLogDataTable logDataTable = new tblLogDataTable();
             tblLogTableAdapter tblLogTableAdapter = new tblLogTableAdapter();
             string cmd = "SELECT LogId, ProcessId, LogTime, LogLevel, MachineName, SessionId, UserId, LogCallSite, Message, CallerObject "+
                 " FROM tblLog where " + filterCriteria + " order by LogId desc";
             SqlDataAdapter da = new SqlDataAdapter(cmd, tblLogTableAdapter.Connection);
+            da.SelectCommand.Parameters.AddRange(parameters);
             da.Fill(logDataTable);
             return (logDataTable);
         }
@@ -292,12 +294,13 @@ string comments
                 documentId,
                 message);
         }
-        public tblClarificationLogDataTable GetClarificationLogByFilterCriteria(string filterCriteria)
+        public tblClarificationLogDataTable GetClarificationLogByFilterCriteria(string filterCriteria, params SqlParameter[] parameters)
         {
             tblClarificationLogDataTable logDataTable = new tblClarificationLogDataTable();
             tblClarificationLogTableAdapter tblLogTableAdapter = new tblClarificationLogTableAdapter();
             string cmd = "SELECT *  FROM tblClarificationLog where " + filterCriteria + " order by ClarificationLogId desc";
             SqlDataAdapter da = new SqlDataAdapter(cmd, tblLogTableAdapter.Connection);
+            da.SelectCommand.Parameters.AddRange(parameters);
             da.Fill(logDataTable);
             return (logDataTable);
         }

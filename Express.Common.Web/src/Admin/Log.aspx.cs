@@ -1,4 +1,6 @@
  using System;
+using System.Collections.Generic;
+using System.Data.SqlClient;
 using System.Web.UI.WebControls;
 using NLog;
 using BLayerCommon;
@@ -189,9 +191,13 @@ namespace Express.Common.Web.Admin
 			CurrentLogLevel = cboLogLevel.SelectedValue;
 
 			string criteria = "1=1 ";
+			List<SqlParameter> parameters = new List<SqlParameter>();
 
 			if (cboLogLevel.SelectedValue != ExpressSuite.All)
-				criteria = "LogLevel='" + cboLogLevel.SelectedValue.Replace("'", "''") + "'";
+			{
+				criteria = "LogLevel=@LogLevel";
+				parameters.Add(new SqlParameter("@LogLevel", cboLogLevel.SelectedValue));
+			}
 
 			if (cboRange.SelectedValue != ExpressSuite.All)
 			{
@@ -221,11 +227,12 @@ namespace Express.Common.Web.Admin
 					dateFilter = now.AddHours( - 1).ToString("yyyy-MM-dd HH:mm:ss");
 				}
 
-				criteria += " AND LogTime>'" + dateFilter + "'";
+				criteria += " AND LogTime>@LogTime";
+				parameters.Add(new SqlParameter("@LogTime", dateFilter));
 			}
 
 			BLayerCommon.Log clsLog = new BLayerCommon.Log();
-			Data = clsLog.GetByFilterCriteria(criteria);
+			Data = clsLog.GetByFilterCriteria(criteria, parameters.ToArray());
 
 			CurrentPage = 1;
 			GetPagedData(CurrentPage, (LogDS.tblLogDataTable)Data, ref pager, "Admin/Log.aspx", SortExpression, grdLog);

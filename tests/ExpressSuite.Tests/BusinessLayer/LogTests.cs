@@ -25,7 +25,7 @@ namespace ExpressSuite.Tests.BusinessLayer
             log.LogApproval("4500000001", string.Empty, string.Empty, "A1", user, "Anna", "Meyer", Channel.Mobile.ToString(), AuthMethod.SAPLogonTicket, "");
             log.LogRejection("4500000002", string.Empty, user, "Anna", "Meyer", Channel.Web.ToString(), AuthMethod.UserNamePwd, "no budget");
 
-            LogDS.tblApprovalLogDataTable rows = log.GetApprovalLogByFilterCriteria("UserName = '" + user + "'");
+            LogDS.tblApprovalLogDataTable rows = log.GetApprovalLogByFilterCriteria("UserName = @UserName", new SqlParameter("@UserName", user));
             Assert.Equal(new[] { "Rejection", "Approval", "Approval" }, rows.Select(r => r.Action));
             Assert.Equal(new[] { "--", "A1", "B2" }, rows.Select(r => r.ReleaseCode));
             Assert.Equal("Mobile", rows[1].Channel);
@@ -58,9 +58,10 @@ namespace ExpressSuite.Tests.BusinessLayer
                 }
 
                 // The criteria the Log page builds for level Error and range LastHour.
-                string criteria = "LogLevel='Error' AND LogTime>'" + DateTime.Now.AddHours(-1).ToString("yyyy-MM-dd HH:mm:ss") + "'";
+                string criteria = "LogLevel=@LogLevel AND LogTime>@LogTime";
+                SqlParameter[] parameters = { new SqlParameter("@LogLevel", "Error"), new SqlParameter("@LogTime", DateTime.Now.AddHours(-1).ToString("yyyy-MM-dd HH:mm:ss")) };
                 Log log = new Log();
-                LogDS.tblLogRow found = Assert.Single(log.GetByFilterCriteria(criteria).Where(r => r.Message.StartsWith(name)));
+                LogDS.tblLogRow found = Assert.Single(log.GetByFilterCriteria(criteria, parameters).Where(r => r.Message.StartsWith(name)));
                 Assert.Equal(name, found.Message);
 
                 LogDS.tblLogRow details = log.GetByLogId(found.LogId);
